@@ -1,0 +1,93 @@
+// Stand-in for the Android host: Android.App types (Activity, ActivityAttribute) and the empty
+// namespaces that the game's files import. Activity does nothing on its own here: stubs/AndroidHost
+// creates the launcher activity and calls OnCreate, as Android would.
+using System;
+using Android.Content.PM;
+using Android.OS;
+using Android.Views;
+
+namespace Android.App
+{
+	[AttributeUsage (AttributeTargets.Class)]
+	public sealed class ActivityAttribute : Attribute
+	{
+		public string Label { get; set; }
+		public string Icon { get; set; }
+		public string Theme { get; set; }
+		public bool MainLauncher { get; set; }
+		public bool AlwaysRetainTaskState { get; set; }
+		public LaunchMode LaunchMode { get; set; }
+		public ScreenOrientation ScreenOrientation { get; set; }
+		public ConfigChanges ConfigurationChanges { get; set; }
+	}
+
+	public class Activity : Android.Content.Context
+	{
+		public View ContentView { get; private set; }
+
+		protected virtual void OnCreate (Bundle savedInstanceState)
+		{
+		}
+
+		public virtual void SetContentView (View view)
+		{
+			ContentView = view;
+		}
+	}
+}
+
+namespace Android.Content
+{
+	public class Context : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Content.PM
+{
+	public enum LaunchMode { Multiple, SingleTop, SingleTask, SingleInstance }
+
+	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, SensorLandscape = 6, SensorPortrait = 7, ReverseLandscape = 8, ReversePortrait = 9, FullSensor = 10, UserLandscape = 11, UserPortrait = 12, FullUser = 13, Locked = 14 }
+
+	[Flags]
+	public enum ConfigChanges { Mcc = 1, Mnc = 2, Locale = 4, Touchscreen = 8, Keyboard = 16, KeyboardHidden = 32, Navigation = 64, Orientation = 128, ScreenLayout = 256, UiMode = 512, ScreenSize = 1024, SmallestScreenSize = 2048, LayoutDirection = 8192 }
+}
+
+namespace Android.OS
+{
+	public class Bundle : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Views
+{
+	public class View : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Views.InputMethods { }
+namespace Android.Widget { }
+namespace Android.Graphics { }
+namespace Android.Telephony { }
+namespace Android.Util { }
+namespace Android.Text.Format { }
+namespace Android.Runtime { }
+namespace Android.Net { }
+
+namespace Java.Lang
+{
+	public class Object : IDisposable
+	{
+		public void Dispose ()
+		{
+			Dispose (true);
+			GC.SuppressFinalize (this);
+		}
+
+		protected virtual void Dispose (bool disposing)
+		{
+		}
+	}
+}
