@@ -1,7 +1,9 @@
-// Stand-in for the Android host: Android.App types (Activity, ActivityAttribute) and the empty
-// namespaces that the game's files import. Activity does nothing on its own here: stubs/AndroidHost
+// Stand-in for the Android host: Android.App types (Activity, ActivityAttribute), the Android types the
+// binding passes around (Context, Intent, SharedPreferences, Uri, Bitmap, Drawable, Bundle) as plain
+// Java objects of the simulated JVM, and the empty namespaces that the game's files import. Activity does nothing on its own here: stubs/AndroidHost
 // creates the launcher activity and calls OnCreate, as Android would.
 using System;
+using Android.Runtime;
 using Android.Content.PM;
 using Android.OS;
 using Android.Views;
@@ -21,8 +23,12 @@ namespace Android.App
 		public ConfigChanges ConfigurationChanges { get; set; }
 	}
 
+	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
 	public class Activity : Android.Content.Context
 	{
+		public Activity () { }
+		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+
 		public View ContentView { get; private set; }
 
 		protected virtual void OnCreate (Bundle savedInstanceState)
@@ -38,8 +44,55 @@ namespace Android.App
 
 namespace Android.Content
 {
+	[Register ("android/content/Context", DoNotGenerateAcw = true)]
 	public class Context : Java.Lang.Object
 	{
+		public Context () { }
+		public Context (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/content/Intent", DoNotGenerateAcw = true)]
+	public class Intent : Java.Lang.Object
+	{
+		public Intent (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+
+	[Register ("android/content/SharedPreferences", "", "")]
+	public interface ISharedPreferences : IJavaObject
+	{
+	}
+
+	[Register ("android/content/SharedPreferences$OnSharedPreferenceChangeListener", "", "")]
+	public interface ISharedPreferencesOnSharedPreferenceChangeListener : IJavaObject
+	{
+		void OnSharedPreferenceChanged (ISharedPreferences sharedPreferences, string key);
+	}
+}
+
+namespace Android.Net
+{
+	[Register ("android/net/Uri", DoNotGenerateAcw = true)]
+	public class Uri : Java.Lang.Object
+	{
+		public Uri (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Graphics
+{
+	[Register ("android/graphics/Bitmap", DoNotGenerateAcw = true)]
+	public sealed class Bitmap : Java.Lang.Object
+	{
+		public Bitmap (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	[Register ("android/graphics/drawable/Drawable", DoNotGenerateAcw = true)]
+	public class Drawable : Java.Lang.Object
+	{
+		public Drawable (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 
@@ -55,8 +108,11 @@ namespace Android.Content.PM
 
 namespace Android.OS
 {
-	public class Bundle : Java.Lang.Object
+	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
+	public sealed class Bundle : Java.Lang.Object
 	{
+		public Bundle () { }
+		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
 
@@ -69,25 +125,6 @@ namespace Android.Views
 
 namespace Android.Views.InputMethods { }
 namespace Android.Widget { }
-namespace Android.Graphics { }
 namespace Android.Telephony { }
 namespace Android.Util { }
 namespace Android.Text.Format { }
-namespace Android.Runtime { }
-namespace Android.Net { }
-
-namespace Java.Lang
-{
-	public class Object : IDisposable
-	{
-		public void Dispose ()
-		{
-			Dispose (true);
-			GC.SuppressFinalize (this);
-		}
-
-		protected virtual void Dispose (bool disposing)
-		{
-		}
-	}
-}
