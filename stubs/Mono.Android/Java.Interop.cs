@@ -33,6 +33,7 @@ namespace Java.Interop
 		public JniArgumentValue (double value) { v = new JValue (value); }
 		public JniArgumentValue (IntPtr value) { v = new JValue (value); }
 		public JniArgumentValue (JniObjectReference value) { v = new JValue (value.Handle); }
+		public JniArgumentValue (IJavaObject value) { v = new JValue (value); }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method)]
@@ -135,6 +136,7 @@ namespace Java.Interop
 			public unsafe JniObjectReference InvokeNonvirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) m.Call (encodedMember, self, parameters, true));
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => new JniObjectReference ((IntPtr) m.Call (encodedMember, self, parameters, false));
 			public unsafe void InvokeAbstractVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call (encodedMember, self, parameters, false);
+			public unsafe void InvokeVirtualVoidMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => m.Call (encodedMember, self, parameters, false);
 			public unsafe bool InvokeAbstractBooleanMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (bool) m.Call (encodedMember, self, parameters, false);
 			public unsafe long InvokeAbstractInt64Method (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters) => (long) m.Call (encodedMember, self, parameters, false);
 		}

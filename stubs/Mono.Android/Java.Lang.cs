@@ -94,6 +94,9 @@ namespace Java.Lang
 		{
 		}
 
+		public virtual bool Equals (Object obj) => obj != null && Jvm.Get (handle) == Jvm.Get (obj.handle);
+		public override bool Equals (object obj) => obj is Object o && Equals (o);
+		public override int GetHashCode () => handle == IntPtr.Zero ? base.GetHashCode () : Jvm.Get (handle).GetHashCode ();
 		public override string ToString () => handle == IntPtr.Zero ? base.ToString () : Jvm.Get (handle).ToString ();
 	}
 

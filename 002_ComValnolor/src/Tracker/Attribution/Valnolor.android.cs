@@ -188,7 +188,7 @@ namespace Com.Valnolor.Tracker.Controller.Internal {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.controller.internal']/interface[@name='AppLimitAdTrackingChangedListener']"
 	[Register ("com/valnolor/tracker/controller/internal/AppLimitAdTrackingChangedListener", "", "Com.Valnolor.Tracker.Controller.Internal.IAppLimitAdTrackingChangedListenerInvoker")]
-	public interface IAppLimitAdTrackingChangedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public partial interface IAppLimitAdTrackingChangedListener : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.controller.internal']/interface[@name='AppLimitAdTrackingChangedListener']/method[@name='onAppLimitAdTrackingChangedListener' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Register ("onAppLimitAdTrackingChangedListener", "(Z)V", "GetOnAppLimitAdTrackingChangedListener_ZHandler:Com.Valnolor.Tracker.Controller.Internal.IAppLimitAdTrackingChangedListenerInvoker, PridaTix")]
@@ -457,7 +457,7 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal {
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.datapoint.internal']/interface[@name='DataPointApi']"
 	[Register ("com/valnolor/tracker/datapoint/internal/DataPointApi", "", "Com.Valnolor.Tracker.Datapoint.Internal.IDataPointApiInvoker")]
-	public interface IDataPointApi : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
+	public partial interface IDataPointApi : global::Android.Runtime.IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable {
 
 		/// <summary>
 		/// The value is bound to isAllowOverwrite with signature "()Z". It is read-only here.

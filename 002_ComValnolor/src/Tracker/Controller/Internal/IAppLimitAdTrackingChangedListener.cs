@@ -10,12 +10,8 @@ using JniPeerMemberss = Android.Runtime.XAPeerMembers;
 namespace Com.Valnolor.Tracker.Controller.Internal
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.controller.internal']/interface[@name='AppLimitAdTrackingChangedListener']"
-	[Register ("com/valnolor/tracker/controller/internal/AppLimitAdTrackingChangedListener", "", "Com.Valnolor.Tracker.Controller.Internal.IAppLimitAdTrackingChangedListenerInvoker")]
 	public partial interface IAppLimitAdTrackingChangedListener : IJavaObject, IJavaPeerable
 	{
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.controller.internal']/interface[@name='AppLimitAdTrackingChangedListener']/method[@name='onAppLimitAdTrackingChangedListener' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("onAppLimitAdTrackingChangedListener", "(Z)V", "GetOnAppLimitAdTrackingChangedListener_ZHandler:Com.Valnolor.Tracker.Controller.Internal.IAppLimitAdTrackingChangedListenerInvoker, ValnolorXamarinAndroidv4")]
-		void OnAppLimitAdTrackingChangedListener (bool p0);
 	}
 
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.controller.internal']/interface[@name='AppLimitAdTrackingChangedListener']"

@@ -96,7 +96,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_getDataPointInstance;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PP_L))]
 		static IntPtr n_GetDataPointInstance (IntPtr jnienv, IntPtr native__this)
 		{
 			// Java owns the handles passed into a callback for the duration of the call, so they
@@ -131,7 +130,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setEventNameBlacklist_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetEventNameBlacklist_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -171,7 +169,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setGatherAllowed_Z;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPZ_V))]
 		static void n_SetGatherAllowed_Z (IntPtr jnienv, IntPtr native__this, bool p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -200,7 +197,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setKeyBlacklist_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetKeyBlacklist_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -231,7 +227,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setKeyWhitelist_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetKeyWhitelist_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -262,7 +257,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setPayloadBlacklist_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetPayloadBlacklist_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -294,7 +288,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setPrivacyProfileKeyBlacklist_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetPrivacyProfileKeyBlacklist_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -325,7 +318,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_setPrivacyProfilePayloadBlacklist_Ljava_util_List_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_V))]
 		static void n_SetPrivacyProfilePayloadBlacklist_Ljava_util_List_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -356,7 +348,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_fillPayload_Landroid_content_Context_Lcom_valnolor_tracker_payload_internal_PayloadMetadataApi_Lcom_valnolor_core_json_internal_JsonObjectApi_Lcom_valnolor_core_json_internal_JsonObjectApi_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLLLL_V))]
 		static void n_FillPayload_Landroid_content_Context_Lcom_valnolor_tracker_payload_internal_PayloadMetadataApi_Lcom_valnolor_core_json_internal_JsonObjectApi_Lcom_valnolor_core_json_internal_JsonObjectApi_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -395,7 +386,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_isEventNameAllowed_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_Z))]
 		static bool n_IsEventNameAllowed_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -431,7 +421,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_isKeyAllowed_Lcom_valnolor_tracker_payload_internal_PayloadType_Ljava_lang_String_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPLL_Z))]
 		static bool n_IsKeyAllowed_Lcom_valnolor_tracker_payload_internal_PayloadType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
@@ -468,7 +457,6 @@ namespace Com.Valnolor.Tracker.Datapoint.Internal
 			return  cb_isPayloadAllowed_Lcom_valnolor_tracker_payload_internal_PayloadType_;
 		}
 
-		[global::System.Runtime.InteropServices.UnmanagedFunctionPointerAttribute (typeof (_JniMarshal_PPL_Z))]
 		static bool n_IsPayloadAllowed_Lcom_valnolor_tracker_payload_internal_PayloadType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi __this = global::Java.Lang.Object.GetObject<global::Com.Valnolor.Tracker.Datapoint.Internal.IDataPointManagerApi> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;

@@ -7,25 +7,7 @@ using Java.Interop;
 
 namespace Com.Valnolor.Tracker.Datapoint.Internal {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.datapoint.internal']/interface[@name='DataPointApi']"
-	[Register ("com/valnolor/tracker/datapoint/internal/DataPointApi", DoNotGenerateAcw=true)]
 	public partial interface IDataPointApi {
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.datapoint.internal']/interface[@name='DataPointApi']/method[@name='isAllowOverwrite' and count(parameter)=0]"
-		[Register ("isAllowOverwrite", "()Z", "GetIsAllowOverwriteHandler:Com.Valnolor.Tracker.Datapoint.Internal.IDataPointApiInvoker, PridaTix")]
-		bool IsAllowOverwrite { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.datapoint.internal']/interface[@name='DataPointApi']/method[@name='getKey' and count(parameter)=0]"
-		[Register ("getKey", "()Ljava/lang/String;", "GetGetKeyHandler:Com.Valnolor.Tracker.Datapoint.Internal.IDataPointApiInvoker, PridaTix")]
-		string Key { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.datapoint.internal']/interface[@name='DataPointApi']/method[@name='getLocation' and count(parameter)=0]"
-		[Register ("getLocation", "()Lcom/valnolor/tracker/datapoint/internal/DataPointLocation;", "GetGetLocationHandler:Com.Valnolor.Tracker.Datapoint.Internal.IDataPointApiInvoker, PridaTix")]
-		global::Com.Valnolor.Tracker.Datapoint.Internal.DataPointLocation Location { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.datapoint.internal']/interface[@name='DataPointApi']/method[@name='isInPayload' and count(parameter)=1 and parameter[1][@type='com.valnolor.tracker.payload.internal.PayloadType']]"
-		[Register ("isInPayload", "(Lcom/valnolor/tracker/payload/internal/PayloadType;)Z", "GetIsInPayload_Lcom_valnolor_tracker_payload_internal_PayloadType_Handler:Com.Valnolor.Tracker.Datapoint.Internal.IDataPointApiInvoker, PridaTix")]
-		[global::System.Diagnostics.CodeAnalysis.SuppressMessage ("CodeQuality", "IDE1006:Naming Styles", Justification = "Referenced elsewhere.")]
-		bool IsInPayload (global::Com.Valnolor.Tracker.Payload.Internal.PayloadType? p0);
 
 	}
 

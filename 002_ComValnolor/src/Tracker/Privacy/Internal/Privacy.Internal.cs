@@ -10,7 +10,7 @@ namespace Com.Valnolor.Tracker.Privacy.Internal
 {
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.privacy.internal']/interface[@name='PrivacyBlacklistChangedListener']"
     [Register("com/valnolor/tracker/privacy/internal/PrivacyBlacklistChangedListener", "", "Com.Valnolor.Tracker.Privacy.Internal.IPrivacyBlacklistChangedListenerInvoker", DoNotGenerateAcw = true)]
-    internal interface IPrivacyBlacklistChangedListener : IJavaObject
+    public interface IPrivacyBlacklistChangedListener : IJavaObject
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.privacy.internal']/interface[@name='PrivacyBlacklistChangedListener']/method[@name='onPrivacyBlacklistChanged' and count(parameter)=0]"
@@ -189,7 +189,7 @@ namespace Com.Valnolor.Tracker.Privacy.Internal
 
     // Metadata.xml XPath interface reference: path="/api/package[@name='com.valnolor.tracker.privacy.internal']/interface[@name='PrivacyProfileApi']"
     [Register("com/valnolor/tracker/privacy/internal/PrivacyProfileApi", "", "Com.Valnolor.Tracker.Privacy.Internal.IPrivacyProfileApiInvoker", DoNotGenerateAcw = true)]
-    internal interface IPrivacyProfileApi : IJavaObject
+    public interface IPrivacyProfileApi : IJavaObject
     {
 
         // Metadata.xml XPath method reference: path="/api/package[@name='com.valnolor.tracker.privacy.internal']/interface[@name='PrivacyProfileApi']/method[@name='isValid' and count(parameter)=0]"

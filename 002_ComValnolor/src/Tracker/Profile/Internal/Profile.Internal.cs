@@ -1,6 +1,6 @@
 using Android.Runtime;
 using Com.Valnolor.Core.Profile.Internal;
-using Com.Valnolor.Tracker.Activity.Internal;
+using Com.Valnolor.Core.Activity.Internal;
 using Com.Valnolor.Tracker.Payload.Internal;
 using Java.Interop;
 using System;
