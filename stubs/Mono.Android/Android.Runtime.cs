@@ -151,7 +151,7 @@ namespace Android.Runtime
 
 		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) => handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 
-		public static IntPtr ToLocalJniHandle (IList<T> items) => items == null ? IntPtr.Zero : Jvm.NewRef (items is JavaList j ? Jvm.Get (j.Handle) : Jvm.ToJava (items));
+		public static IntPtr ToLocalJniHandle (IList<T> items) => items == null ? IntPtr.Zero : Jvm.NewRef (items is JavaList j ? Jvm.Get (j.Handle) : Jvm.ToJava (new List<T> (items)));
 
 		public T this [int index] { get => (T) Jvm.FromJava (Items [index], typeof (T)); set => Items [index] = Jvm.ToJava (value); }
 		public int Count => Items.Count;
