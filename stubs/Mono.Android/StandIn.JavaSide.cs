@@ -36,6 +36,11 @@ namespace StandIn
 		static readonly Dictionary<string, Func<JavaCall, object>> handlers = new Dictionary<string, Func<JavaCall, object>> ();
 		static readonly Dictionary<string, JavaObject> instances = new Dictionary<string, JavaObject> ();
 
+		static JavaSide () { Behaviours (); }
+
+		/// <summary>More stand-in Java behaviour (another file of this partial class) registers its handlers here with Answer.</summary>
+		static partial void Behaviours ();
+
 		/// <summary>The calls that reached the Java side, oldest first.</summary>
 		public static IReadOnlyList<JavaCall> Calls { get { lock (gate) return calls.ToList (); } }
 

@@ -1,6 +1,7 @@
 using System.Linq;
 using Android.Runtime;
 using Com.Valnolor.Core.Identity.Internal;
+using Com.Valnolor.Core.Job.Internal;
 using Com.Valnolor.Core.Json.Internal;
 using Com.Valnolor.Core.Log.Internal;
 using Com.Valnolor.Core.Ratelimit.Internal;
@@ -28,6 +29,18 @@ namespace PridaTix.Tests
             Assert.True(TextUtil.IsNullOrBlank("  "));
             Assert.Equal("abc", TextUtil.Truncate("abcdef", 3));
             Assert.Contains(JavaSide.Calls, c => c.Method == "truncate" && c.Arg<string>(0) == "abcdef" && (int)c.Args[1] == 3);
+        }
+
+        [Fact]
+        public void Static_enum_fields_and_instance_fields_read_back()
+        {
+            Assert.Same(JobState.Pending, JobState.ValueOf("Pending"));
+            Assert.Contains(JobState.Started, JobState.Values());
+            var item = Made<LogItem>("com/valnolor/core/log/internal/LogItem");
+            item.Level = 5;
+            item.ClassTag = "Game";
+            Assert.Equal(5, item.Level);
+            Assert.Equal("Game", item.ClassTag);
         }
 
         [Fact]
