@@ -143,7 +143,7 @@ namespace StandIn
 			var targets = Registered (cls).Where (t => t.IsInterface || t.GetCustomAttribute<RegisterAttribute> (false).Name == cls).ToList ();
 			if (o.Acw && o.Peer != null)
 				return targets.Any (t => t.IsInstanceOfType (o.Peer));
-			return Registered (o.Class).Any (s => !s.IsInterface && targets.Any (t => t != s && t.IsAssignableFrom (s)));
+			return Registered (o.Class).Any (s => targets.Any (t => t != s && t.IsAssignableFrom (s)));
 		}
 
 		/// <summary>A new Java object of a (declared) class; for an interface, of a registered class that implements it.</summary>
