@@ -108,12 +108,12 @@ namespace StandIn
 				.SelectMany (x => x.GetMembers (BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly))
 				.SelectMany (x => x is PropertyInfo p ? new MemberInfo [] { p, p.GetMethod, p.SetMethod } : new [] { x })
 				.Where (x => x != null);
-			var reg = members.Select (x => x.GetCustomAttribute<RegisterAttribute> (false))
-				.FirstOrDefault (r => r != null && r.Name == method && r.Signature == sig && !string.IsNullOrEmpty (r.Connector));
+			var (member, reg) = members.Select (x => (x, r: x.GetCustomAttribute<RegisterAttribute> (false)))
+				.FirstOrDefault (x => x.r != null && x.r.Name == method && x.r.Signature == sig && !string.IsNullOrEmpty (x.r.Connector));
 			if (reg == null)
 				throw new MissingMethodException ($"{t} has no [Register] connector for {method}{sig}.");
 			var parts = reg.Connector.Split (new [] { ':' }, 2);
-			var declaring = parts.Length > 1 ? Type.GetType (parts [1].Trim ()) ?? t.Assembly.GetType (parts [1].Split (',') [0].Trim ()) : t;
+			var declaring = parts.Length > 1 ? Type.GetType (parts [1].Trim ()) ?? t.Assembly.GetType (parts [1].Split (',') [0].Trim ()) : member.DeclaringType;
 			if (declaring == null)
 				throw new TypeLoadException ($"Connector type '{parts [1]}' for {method}{sig} is missing.");
 			var getHandler = declaring.GetMethod (parts [0], BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic);
