@@ -574,7 +574,7 @@ namespace HoL {
 					this.ft_use.text = this.pc[ps].name + " looks for an escape...";
 					this.ft_use.source = this.fight_thread[ct].source;
 					this.ft_use.wait_time = 1.5f;
-					this.next_thread = this.insert_fight_thread(ct + 1);
+					this.next_thread = this.insert_fight_thread(this.next_thread);
 					// Fleeing works one time in three, and only if the fight allows running;
 					// otherwise the message says whether escape failed or was impossible.
 					if (this.random.Next() % 100 < 33 && this.fight.can_run) {
@@ -583,7 +583,7 @@ namespace HoL {
 						this.ft_use.source = this.fight_thread[ct].source;
 						this.ft_use.end_fight = 16;
 						this.ft_use.wait_time = 0.5f;
-						this.next_thread = this.insert_fight_thread(ct + 1);
+						this.next_thread = this.insert_fight_thread(this.next_thread);
 					} else {
 						this.clear_fight_thread();
 						if (this.fight.can_run) {
@@ -593,7 +593,7 @@ namespace HoL {
 						}
 						this.ft_use.source = this.fight_thread[ct].source;
 						this.ft_use.wait_time = 0.5f;
-						this.next_thread = this.insert_fight_thread(ct + 1);
+						this.next_thread = this.insert_fight_thread(this.next_thread);
 					}
 				} else if (this.fight_thread[ct].action == 3 || this.fight_thread[ct].action == 5 || this.fight_thread[ct].action == 2) {
 					this.fight_action_loop_a_cast(ps, ct, timeDelta);

@@ -114,7 +114,7 @@ namespace HoL
                 }
                 else
                 {
-                    ft_use.target_x = attacker_tile_x = pc[fight_thread[ct].target].battle.anchor.X + tile[fight_thread[ct].target].rect.Width;
+                    ft_use.target_x = attacker_tile_x = pc[fight_thread[ct].target].battle.anchor.X + tile[pc[fight_thread[ct].target].tile].rect.Width;
                     ft_use.target_y = attacker_tile_y = pc[fight_thread[ct].target].battle.anchor.Y -
                         (
                             pc[ps].battle.rise + tile[pc[ps].tile].rect.Height - tile[pc[fight_thread[ct].target].tile].rect.Height
@@ -838,7 +838,7 @@ namespace HoL
                         if (remove_item(ref blank_item, 1, false) > 0)
                         {
                             clear_fight_thread();
-                            ft_use.text = "...but there were none left_use.";
+                            ft_use.text = "...but there were none left.";
                             ft_use.wait_time = 1.0f;
                             next_thread = insert_fight_thread(next_thread);
                         }

@@ -5,14 +5,14 @@ namespace HoL
 {
     public partial class Game1
     {
-        // placeholder art: tiles from..to get a plain colour {from, to, r, g, b}; all others stay blank
+        // placeholder art: tiles from..to get a plain colour {from, to, r, g, b[, w, h]} (32x32 unless given); all others stay blank
         static readonly int[][] tile_colors = {
             new[] { 1, 1, 70, 150, 60 }, new[] { 2, 2, 40, 90, 190 }, new[] { 3, 3, 180, 155, 100 }, new[] { 4, 4, 110, 75, 40 },
             new[] { 5, 5, 125, 125, 130 }, new[] { 6, 6, 35, 105, 40 }, new[] { 7, 7, 95, 175, 70 }, new[] { 8, 8, 20, 50, 20 },
-            new[] { 11, 11, 90, 90, 140 }, new[] { 13, 13, 0, 0, 0 }, new[] { 16, 16, 90, 120, 90 }, new[] { 20, 20, 70, 70, 110 },
+            new[] { 11, 11, 90, 90, 140, 96, 40 }, new[] { 13, 13, 0, 0, 0 }, new[] { 16, 16, 90, 120, 90, 96, 40 }, new[] { 20, 20, 70, 70, 110, 96, 40 },
             new[] { 30, 31, 120, 255, 140 }, new[] { 32, 34, 255, 140, 40 }, new[] { 40, 40, 80, 255, 80 }, new[] { 41, 41, 255, 70, 70 },
             new[] { 50, 52, 200, 200, 90 }, new[] { 135, 135, 200, 80, 80 }, new[] { 136, 136, 80, 200, 80 }, new[] { 137, 137, 150, 150, 150 },
-            new[] { 220, 220, 60, 160, 220 }, new[] { 241, 241, 60, 60, 80 }, new[] { 847, 847, 200, 200, 80 }, new[] { 1302, 1302, 255, 255, 120 },
+            new[] { 220, 220, 60, 160, 220 }, new[] { 241, 241, 60, 60, 80, 64, 64 }, new[] { 847, 847, 200, 200, 80 }, new[] { 1302, 1302, 255, 255, 120 },
             new[] { 3786, 3786, 10, 10, 20 }, new[] { 3899, 3911, 60, 110, 230 }, new[] { 3918, 3930, 170, 80, 200 },
             new[] { 3939, 3951, 235, 235, 245 }, new[] { 3960, 3972, 230, 200, 60 }, new[] { 3979, 3991, 200, 60, 50 },
         };
@@ -95,12 +95,11 @@ namespace HoL
             item_type[3] = new item_type_info { name = "Potion", type = 3 };
             item_type[4] = new item_type_info { name = "Claws", type = 1, weight = 10 };
             item_type[1].slot[0] = item_type[4].slot[0] = item_type[2].slot[1] = 1;
-            item_info sword = new item_info { id = 1, num = 1, item_type = 1, name = "Short Sword", dmg = 6, weight = 3, material = 1, tile = 50 };
+            item_info sword = new item_info { id = 1, num = 1, item_type = 1, name = "Short Sword", dmg = 8, weight = 3, material = 1, tile = 50 };
             item_info staff = new item_info { id = 2, num = 1, item_type = 1, name = "Staff", dmg = 3, weight = 6, material = 1, tile = 50 };
             item_info armour = new item_info { id = 3, num = 1, item_type = 2, name = "Leather Armour", def = 4, weight = 8, material = 1, tile = 51 };
             item_info potion = new item_info { id = 4, num = 3, item_type = 3, name = "Potion", effect = 5, use_type = 3, tile = 52 };
-            item_info claws = new item_info { id = 5, num = 1, item_type = 4, name = "Claws", dmg = 4, weight = 5, material = 1 };
-            party.inv[0] = potion;
+            party.inv[0] = party_potion = potion;
 
             pc[0] = new_pc("Aren", 1, 2, 30, 20, 24, 10, 60, 10);
             pc[0].equip[0] = sword;
@@ -108,10 +107,6 @@ namespace HoL
             pc[1] = new_pc("Lia", 3, 2, 12, 18, 14, 30, 40, 30);
             pc[1].equip[0] = staff;
             pc[1].spells = new[] { 1, 2, 3 };
-            mob_pc = new_pc("Goblin", 6, 1, 20, 16, 10, 5, 24, 0);
-            mob_pc.equip[0] = claws;
-            mob_pc.drop = potion;
-            mob_pc.drop.num = 1;
 
             party.zone = 0;
             pc[0].loc = new Vector2(12 * FISH_TS, 8 * FISH_TS);
@@ -124,7 +119,17 @@ namespace HoL
             npc_list[1] = 2;
         }
 
-        pc_info mob_pc;
+        /// <summary>   The mob that the map's goblins bring into a fight: claws, and a potion to drop. </summary>
+        pc_info new_goblin()
+        {
+            pc_info p = new_pc("Goblin", 6, 1, 20, 16, 10, 5, 24, 0);
+            p.equip[0] = new item_info { id = 5, num = 1, item_type = 4, name = "Claws", dmg = 4, weight = 5, material = 1 };
+            p.drop = party_potion;
+            p.drop.num = 1;
+            return p;
+        }
+
+        item_info party_potion;
 
         pc_info new_pc(string name, int c, int level, float str, float agl, float sta, float intel, float hp, float mp)
         {
@@ -147,14 +152,15 @@ namespace HoL
             foreach (int[] tc in tile_colors)
             {
                 Color c = new Color(tc[2], tc[3], tc[4]);
-                Color[] data = new Color[32 * 32];
+                int w = tc.Length > 5 ? tc[5] : 32, h = tc.Length > 5 ? tc[6] : 32;
+                Color[] data = new Color[w * h];
                 for (int p = 0; p < data.Length; p++)
                 {
-                    data[p] = p % 32 == 0 || p % 32 == 31 || p < 32 || p >= 31 * 32 ? Color.Lerp(c, Color.Black, 0.3f) : c;
+                    data[p] = p % w == 0 || p % w == w - 1 || p < w || p >= (h - 1) * w ? Color.Lerp(c, Color.Black, 0.3f) : c;
                 }
-                Texture2D tex = new Texture2D(GraphicsDevice, 32, 32);
+                Texture2D tex = new Texture2D(GraphicsDevice, w, h);
                 tex.SetData(data);
-                for (int i = tc[0]; i <= tc[1]; i++) { tile[i].texture = tex; }
+                for (int i = tc[0]; i <= tc[1]; i++) { tile[i].texture = tex; tile[i].rect = new Rectangle(0, 0, w, h); }
             }
         }
     }

@@ -36,17 +36,28 @@ namespace HoL
         {
             float dt = (float)gameTime.ElapsedGameTime.TotalSeconds;
             total_ms += gameTime.ElapsedGameTime.TotalMilliseconds;
-            update_play(dt);
+            if (in_fight) { update_fight(dt); }
+            else { update_play(dt); }
             sound_queue.Clear();
             base.Update(gameTime);
         }
 
         protected override void Draw(GameTime gameTime)
         {
+            if (createFightBG)
+            {
+                GraphicsDevice.SetRenderTarget(renderFightBG);
+                GraphicsDevice.Clear(Color.Black);
+                spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend, SamplerState.PointClamp);
+                draw_play();
+                spriteBatch.End();
+                createFightBG = false;
+            }
             GraphicsDevice.SetRenderTarget(baseRenderTarget2D);
             GraphicsDevice.Clear(Color.Black);
             spriteBatch.Begin(SpriteSortMode.Deferred, BlendState.AlphaBlend, SamplerState.PointClamp);
-            draw_play();
+            if (in_fight && fight_transitioning >= 2) { draw_fight(); }
+            else { draw_play(); }
             spriteBatch.End();
             GraphicsDevice.SetRenderTarget(null);
             spriteBatch.Begin();

@@ -174,6 +174,7 @@ namespace HoL
             {
                 pc[0].loc = new Vector2(party.route[k].x, party.route[k].y);
                 party.route[k].reached = true;
+                step_reached();
             }
             else
             {

@@ -1,3 +1,4 @@
+using System;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using HoL;
@@ -13,6 +14,18 @@ namespace PridaTix.Tests
         static object call(Game1 g, string name, params object[] args)
         {
             return typeof(Game1).GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(g, args);
+        }
+
+        static void update(Game1 g, float dt)
+        {
+            typeof(Game).GetMethod("Update", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { new GameTime(TimeSpan.Zero, TimeSpan.FromSeconds(dt)) });
+        }
+
+        // presses the fight button id (with val) where it is drawn
+        static void press(Game1 g, int id, int val)
+        {
+            Rectangle r = g.button[(int)call(g, "find_button", id, val, 1, 0)].rect;
+            call(g, "press_fight", (float)r.Center.X, (float)r.Center.Y);
         }
 
         static Game1 start()
@@ -71,6 +84,55 @@ namespace PridaTix.Tests
             Assert.Equal(new[] { "a", "b", "c" }, new[] { g.fight_thread[0].text, g.fight_thread[1].text, g.fight_thread[2].text });
             Assert.False(g.fight_thread[3].active);
             Assert.NotSame(g.ft_use, g.fight_thread[1]);
+        }
+    
+        [Fact]
+        public void A_mob_met_on_the_map_is_fought_to_its_end_with_attack_spell_item_and_run()
+        {
+            using Game1 g = start();
+            g.random = new Random(1);
+            call(g, "set_route", 21, 10);
+            for (int f = 0; f < 100 && !g.in_fight; f++) { update(g, 0.05f); }
+            Assert.True(g.in_fight);
+            Assert.Equal(new[] { "Goblin A", "Goblin B" }, new[] { g.pc[7].name, g.pc[8].name });
+            g.RunOneFrame();
+            float mana = g.pc[1].stat[9];
+            int potions = g.party.inv[0].num;
+            int round = 0;
+            for (int f = 0; f < 5000 && g.in_fight; f++)
+            {
+                update(g, 0.05f);
+                if (g.fight_chooser >= 0)
+                {
+                    int mob = g.pc[7].stat[8] >= 1 ? 7 : 8;
+                    if (round == 0) { press(g, 91, 1); press(g, 92, 7); press(g, 91, 3); press(g, 93, 2); press(g, 92, 8); }
+                    else if (round == 1) { press(g, 91, 2); press(g, 98, 0); press(g, 92, 1); press(g, 91, 4); }
+                    else
+                    {
+                        for (int p = g.fight_chooser; p < 2; p++) { press(g, 91, 1); press(g, 92, mob); }
+                    }
+                    round++;
+                }
+                else if (g.wait_for_ok || g.fight_ended > 0) { press(g, 97, 0); }
+            }
+            Assert.False(g.in_fight);
+            Assert.Equal(mana - 6, g.pc[1].stat[9]);
+            Assert.Equal(potions - 1, g.party.inv[0].num);
+            string log = string.Join("\n", g.fight_log);
+            Assert.Contains("Aren attacks Goblin A.\n", log);
+            Assert.Contains("Lia casts Fire Bolt on Goblin B.\n", log);
+            Assert.Contains("Aren uses Potion on Lia.\nLia looks for an escape...\n", log);
+            if (g.fight_ended == 16)
+            {
+                Assert.EndsWith("Lia leads the party to safety!", log);
+            }
+            else
+            {
+                Assert.Equal(15, g.fight_ended);
+                Assert.Contains("The escape failed!", log);
+                Assert.EndsWith("Victory!\nFound: Potion, Potion", log);
+                Assert.Equal(0, g.npc[2].status);
+            }
         }
     }
 }
