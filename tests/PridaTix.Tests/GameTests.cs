@@ -87,6 +87,24 @@ namespace PridaTix.Tests
         }
     
         [Fact]
+        public void A_cast_thread_deals_its_damage_less_resistance_and_a_lasting_effect_stays_as_a_buff()
+        {
+            using Game1 g = start();
+            call(g, "start_fight", 2);
+            g.debug_test = 1; // no burst roll
+            g.pc[8].resist[1] = 0.5f;
+            g.ft_use.source = 1;
+            g.next_thread = 0;
+            call(g, "cast_battle", 2, 2f, 5, 8, 0f, 0f, 0); // Fire Bolt on Goblin B: 6 * 2 fire damage
+            call(g, "cast_battle", 3, 1.5f, 6, 1, 0f, 0f, 0); // Flame Blade on Lia
+            call(g, "fight_action_loop_cast", 0, 0.1f);
+            call(g, "fight_action_loop_cast", 1, 0.1f);
+            Assert.Equal(24 - 6, g.pc[8].stat[8]);
+            Assert.Equal(6, g.fight_text[0].damage);
+            Assert.Equal((3, 1.5f, 3f), (g.pc[1].buff[0].effect, g.pc[1].buff[0].mod, g.pc[1].buff[0].dur));
+        }
+
+        [Fact]
         public void A_mob_met_on_the_map_is_fought_to_its_end_with_attack_spell_item_and_run()
         {
             using Game1 g = start();
