@@ -1,7 +1,11 @@
+using System;
+using System.IO;
+using System.Text.Json;
 using Android.App;
 using Android.Content.PM;
 using Android.OS;
 using Android.Views;
+using Com.Valnolor.Tracker;
 using Microsoft.Xna.Framework;
 
 namespace HoL
@@ -23,11 +27,20 @@ namespace HoL
         {
             base.OnCreate(bundle);
 
+            Tracker.Instance.StartWithAppGuid(this, AppGuid());
+
             _game = new Game1();
             _view = _game.Services.GetService(typeof(View)) as View;
 
             SetContentView(_view);
             _game.Run();
+        }
+
+        // the app's GUID for the tracker, from the settings file shipped with the app (001_HoL/settings.json)
+        static string AppGuid()
+        {
+            using JsonDocument settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "settings.json")));
+            return settings.RootElement.GetProperty("TrackerAppGuid").GetString();
         }
     }
 }
