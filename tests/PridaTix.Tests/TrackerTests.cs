@@ -41,7 +41,7 @@ namespace PridaTix.Tests
             PropertyInfo running = typeof(Game).GetProperty("Instance", BindingFlags.Static | BindingFlags.NonPublic);
             object before = running.GetValue(null);
             Game1 game = null;
-            var closer = new Thread(() => { while ((game = running.GetValue(null) as Game1) == before || game == null || game.total_ms == 0) Thread.Sleep(10); game.Exit(); });
+            var closer = new Thread(() => { while ((game = running.GetValue(null) as Game1) == before || game == null || game.total_ms == 0) Thread.Sleep(10); game.Exit(); }) { IsBackground = true };
             // games disposed by earlier tests leave their GL contexts in MonoGame's queue for the next run loop, which
             // would delete them after their windows are gone (a crash in the GL driver): drop them first
             ((System.Collections.IList)typeof(GraphicsDevice).GetField("_disposeContexts", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null)).Clear();
