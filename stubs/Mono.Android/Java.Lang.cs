@@ -113,7 +113,6 @@ namespace Java.Lang
 	{
 		public Integer (int value) : base (Jvm.NewRef (Jvm.Box (value)), JniHandleOwnership.TransferLocalRef) { }
 		public Integer (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public int IntValue () => (int) Jvm.Get (Handle).Value;
 	}
 
 	[Register ("java/lang/Long", DoNotGenerateAcw = true)]
@@ -121,7 +120,6 @@ namespace Java.Lang
 	{
 		public Long (long value) : base (Jvm.NewRef (Jvm.Box (value)), JniHandleOwnership.TransferLocalRef) { }
 		public Long (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public long LongValue () => (long) Jvm.Get (Handle).Value;
 	}
 
 	[Register ("java/lang/Float", DoNotGenerateAcw = true)]
@@ -129,7 +127,6 @@ namespace Java.Lang
 	{
 		public Float (float value) : base (Jvm.NewRef (Jvm.Box (value)), JniHandleOwnership.TransferLocalRef) { }
 		public Float (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public float FloatValue () => (float) Jvm.Get (Handle).Value;
 	}
 
 	[Register ("java/lang/Double", DoNotGenerateAcw = true)]
@@ -137,7 +134,6 @@ namespace Java.Lang
 	{
 		public Double (double value) : base (Jvm.NewRef (Jvm.Box (value)), JniHandleOwnership.TransferLocalRef) { }
 		public Double (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public double DoubleValue () => (double) Jvm.Get (Handle).Value;
 	}
 
 	[Register ("java/lang/Enum", DoNotGenerateAcw = true)]
@@ -172,7 +168,6 @@ namespace Java.Util
 	{
 		public Date (long milliseconds) : base (Jvm.NewRef (new JavaObject ("java/util/Date", milliseconds)), JniHandleOwnership.TransferLocalRef) { }
 		public Date (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
-		public long Time => (long) Jvm.Get (Handle).Value;
 	}
 }
 

@@ -62,8 +62,6 @@ namespace StandIn
 				refs.Remove (handle);
 		}
 
-		/// <summary>Live local and global references, for leak checks.</summary>
-		public static int RefCount { get { lock (gate) return refs.Count; } }
 
 		public static IntPtr ClassRef (string cls)
 		{
