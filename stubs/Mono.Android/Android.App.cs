@@ -15,7 +15,6 @@ namespace Android.App
 	public sealed class ActivityAttribute : Attribute
 	{
 		public string Label { get; set; }
-		public string Icon { get; set; }
 		public bool MainLauncher { get; set; }
 		public bool AlwaysRetainTaskState { get; set; }
 		public LaunchMode LaunchMode { get; set; }
@@ -29,15 +28,12 @@ namespace Android.App
 		public Activity () { }
 		public Activity (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 
-		public View ContentView { get; private set; }
-
 		protected virtual void OnCreate (Bundle savedInstanceState)
 		{
 		}
 
 		public virtual void SetContentView (View view)
 		{
-			ContentView = view;
 		}
 	}
 }
@@ -98,12 +94,12 @@ namespace Android.Graphics.Drawables
 
 namespace Android.Content.PM
 {
-	public enum LaunchMode { Multiple, SingleTop, SingleTask, SingleInstance }
+	public enum LaunchMode { SingleInstance = 3 }
 
-	public enum ScreenOrientation { Unspecified = -1, Landscape = 0, Portrait = 1, User = 2, Behind = 3, Sensor = 4, Nosensor = 5, SensorLandscape = 6, SensorPortrait = 7, ReverseLandscape = 8, ReversePortrait = 9, FullSensor = 10, UserLandscape = 11, UserPortrait = 12, FullUser = 13, Locked = 14 }
+	public enum ScreenOrientation { FullUser = 13 }
 
 	[Flags]
-	public enum ConfigChanges { Mcc = 1, Mnc = 2, Locale = 4, Touchscreen = 8, Keyboard = 16, KeyboardHidden = 32, Navigation = 64, Orientation = 128, ScreenLayout = 256, UiMode = 512, ScreenSize = 1024, SmallestScreenSize = 2048, LayoutDirection = 8192 }
+	public enum ConfigChanges { Keyboard = 16, KeyboardHidden = 32, Orientation = 128, ScreenSize = 1024 }
 }
 
 namespace Android.OS
@@ -111,7 +107,6 @@ namespace Android.OS
 	[Register ("android/os/Bundle", DoNotGenerateAcw = true)]
 	public sealed class Bundle : Java.Lang.Object
 	{
-		public Bundle () { }
 		public Bundle (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) { }
 	}
 }
