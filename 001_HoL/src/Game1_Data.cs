@@ -80,7 +80,7 @@ namespace HoL
             // a heal, a harmful spell, a lasting effect, the fire burst and the potion's effect
             effect[1] = new effect_info { name_str = 1, description_str = 2, target = 1, level = 1, cost = 5, heal = 6, particle = 31, tile = 30 };
             effect[2] = new effect_info { name_str = 3, description_str = 4, target = 3, elem = 1, level = 1, cost = 6, dmg = 6, bad = true, particle = 32, tile = 33 };
-            effect[3] = new effect_info { name_str = 5, description_str = 6, target = 1, elem = 1, level = 1, cost = 4, dur = 3, atk_dmg = 3, particle = 32, tile = 34 };
+            effect[3] = new effect_info { name_str = 5, description_str = 6, target = 1, level = 1, cost = 4, dur = 3, atk_dmg = 3, particle = 32, tile = 34 };
             effect[4] = new effect_info { name_str = 7, description_str = 8, target = 4, elem = 1, level = 1, dmg = 3, bad = true, particle = 32, tile = 33 };
             effect[5] = new effect_info { name_str = 9, description_str = 10, target = 1, level = 1, heal = 8, particle = 31, tile = 30 };
 

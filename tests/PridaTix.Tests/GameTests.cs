@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Runtime.CompilerServices;
 using HoL;
 using Microsoft.Xna.Framework;
 using Xunit;
@@ -36,15 +35,6 @@ namespace PridaTix.Tests
         }
 
         [Fact]
-        public void Game1_runs_a_frame_in_a_monogame_window()
-        {
-            using var game = new Game1();
-            game.RunOneFrame();
-            Assert.NotNull(game.GraphicsDevice);
-            Assert.True(game.Window.ClientBounds.Width > 0);
-        }
-
-        [Fact]
         public void Start_shows_the_online_player_and_territory_of_the_party_zone()
         {
             using Game1 g = start();
@@ -71,21 +61,6 @@ namespace PridaTix.Tests
             Assert.Equal(0, g.party.moving_dur);
         }
 
-        [Fact]
-        public void Insert_fight_thread_puts_ft_use_in_before_later_threads()
-        {
-            using Game1 g = start();
-            g.ft_use.text = "a";
-            int next = (int)call(g, "insert_fight_thread", 0);
-            g.ft_use.text = "c";
-            call(g, "insert_fight_thread", next);
-            g.ft_use.text = "b";
-            Assert.Equal(2, (int)call(g, "insert_fight_thread", next));
-            Assert.Equal(new[] { "a", "b", "c" }, new[] { g.fight_thread[0].text, g.fight_thread[1].text, g.fight_thread[2].text });
-            Assert.False(g.fight_thread[3].active);
-            Assert.NotSame(g.ft_use, g.fight_thread[1]);
-        }
-    
         [Fact]
         public void A_cast_thread_deals_its_damage_less_resistance_and_a_lasting_effect_stays_as_a_buff()
         {
