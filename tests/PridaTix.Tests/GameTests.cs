@@ -80,6 +80,27 @@ namespace PridaTix.Tests
         }
 
         [Fact]
+        public void A_fallen_party_loses_the_fight_and_ok_leads_back_to_the_map_with_the_mob_still_there()
+        {
+            using Game1 g = start();
+            call(g, "start_fight", 2);
+            // the party falls while the round's threads run
+            for (int p = 0; p < 4; p++) { g.pc[p].stat[8] = 0; }
+            g.fight_chooser = -1;
+            call(g, "check_fight_end");
+            for (int f = 0; f < 500 && g.in_fight; f++)
+            {
+                update(g, 0.05f);
+                if (g.wait_for_ok || g.fight_ended > 0) { press(g, 97, 0); }
+            }
+            Assert.False(g.in_fight);
+            Assert.Equal(17, g.fight_ended);
+            Assert.EndsWith("The party has fallen...", string.Join("\n", g.fight_log));
+            Assert.Equal(1, g.pc[0].stat[8]);
+            Assert.NotEqual(0, g.npc[2].status);
+        }
+
+        [Fact]
         public void A_mob_met_on_the_map_is_fought_to_its_end_with_attack_spell_item_and_run()
         {
             using Game1 g = start();
