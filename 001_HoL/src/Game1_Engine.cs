@@ -38,7 +38,6 @@ namespace HoL
             total_ms += gameTime.ElapsedGameTime.TotalMilliseconds;
             if (in_fight) { update_fight(dt); }
             else { update_play(dt); }
-            sound_queue.Clear();
             base.Update(gameTime);
         }
 

@@ -400,9 +400,9 @@ namespace HoL
             insert_fight_thread(pos);
         }
 
+        // there are no sound assets, so a queued sound is not played
         void que_sound(int n)
         {
-            sound_queue.Add(n);
         }
 
         /// <summary>   Angle in degrees from x1,y1 to x2,y2: 0 is up, 90 right (as get_location takes it). </summary>

@@ -190,7 +190,6 @@ namespace HoL
         public int admin, debug_test;
         public double total_ms;
         public RenderTarget2D baseRenderTarget2D, renderFightBG;
-        public List<int> sound_queue = new List<int>();
         public GameServer.Server server = new GameServer.Server();
         public float server_poll;
 
