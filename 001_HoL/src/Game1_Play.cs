@@ -382,11 +382,11 @@ namespace HoL
                                 if (online_pc[loop].status > 0)
                                 {
                                     // Status 1 and 2 show a marker 20 px above the sprite. Any
-                                    // other value shows none, and tile ends up 0.
-                                    if (online_pc[loop].status == 1) { tile = BTN_MANAGE_PC; }
-                                    else if (online_pc[loop].status == 2) { tile = BTN_PC_DELETE; }
-                                    else tile = 0;
-                                    if (tile > 0) { draw_tile(tile, cam_x, cam_y - 20 - this.tile[tile].rect.Height, this.tile[tile].rect.Width, this.tile[tile].rect.Height, effectAlpha, 0, 0, 1); }
+                                    // other value shows none.
+                                    if (online_pc[loop].status == 1) { wep_num = BTN_MANAGE_PC; }
+                                    else if (online_pc[loop].status == 2) { wep_num = BTN_PC_DELETE; }
+                                    else wep_num = 0;
+                                    if (wep_num > 0) { draw_tile(wep_num, cam_x, cam_y - 20 - this.tile[wep_num].rect.Height, this.tile[wep_num].rect.Width, this.tile[wep_num].rect.Height, effectAlpha, 0, 0, 1); }
                                 }
                                 // The label box is centred on the player. It is 12 sprite-widths
                                 // wide and starts 6 widths left of the player's centre. Title,
