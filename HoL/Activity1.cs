@@ -36,7 +36,7 @@ namespace HoL
             _game.Run();
         }
 
-        // the app's GUID for the tracker, from the settings file shipped with the app (001_HoL/settings.json)
+        // the app's GUID for the tracker, from the settings file shipped with the app (HoL/settings.json)
         static string AppGuid()
         {
             using JsonDocument settings = JsonDocument.Parse(File.ReadAllText(Path.Combine(AppContext.BaseDirectory, "settings.json")));
