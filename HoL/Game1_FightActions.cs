@@ -133,20 +133,20 @@ namespace HoL
                 // Bodyguard pass. Any other awake, living member on the target's side may step in
                 // and take the hit. Enemies never guard during a sneak attack (ambush 3 or more).
                 // The first guard that passes its roll wins, so lower slots get first chance.
-                for (int isssg = 0; isssg < 27; isssg++)
+                for (int guard = 0; guard < 27; guard++)
                 {
-                    if (fight_thread[ct].target != isssg && sleeping(isssg) == 0 &&
-                        pc[isssg].active == 1 && pc[isssg].stat[8] > 0 && pc[fight_thread[ct].target].stat[8] > 0)
+                    if (fight_thread[ct].target != guard && sleeping(guard) == 0 &&
+                        pc[guard].active == 1 && pc[guard].stat[8] > 0 && pc[fight_thread[ct].target].stat[8] > 0)
                     {
-                        if ((fight_thread[ct].target < 4 && isssg < 4) || (fight_thread[ct].target >= 7 && fight_thread[ct].target < 27 && isssg >= 7 && isssg < 27 && fight.ambush < 3))
+                        if ((fight_thread[ct].target < 4 && guard < 4) || (fight_thread[ct].target >= 7 && fight_thread[ct].target < 27 && guard >= 7 && guard < 27 && fight.ambush < 3))
                         {
                             // Guard chance in percent depends on class: 22 for classes 2 and 3,
                             // BTN_ACTIVE_TEXT_INPUT for class 1, and none for the rest.
-                            if (pc[isssg].cls == 2 || pc[isssg].cls == 3)
+                            if (pc[guard].cls == 2 || pc[guard].cls == 3)
                             {
                                 i = 22;
                             }
-                            else if (pc[isssg].cls == 1)
+                            else if (pc[guard].cls == 1)
                             {
                                 i = BTN_ACTIVE_TEXT_INPUT;
                             }
@@ -167,21 +167,21 @@ namespace HoL
                                 // gives a 44% chance to guard.
                                 if (random.Next() % 100 + 1 <= i)
                                 {
-                                    if (isssg < 4)
+                                    if (guard < 4)
                                     {
                                         // The guard moves 24 pixels toward its own side of the
                                         // protected ally's anchor. The rest of the attack then
                                         // resolves against the guard.
-                                        pc[isssg].battle.target.X = pc[fight_thread[ct].target].battle.anchor.X + 24;
-                                        pc[isssg].battle.target.Y = pc[fight_thread[ct].target].battle.anchor.Y;
+                                        pc[guard].battle.target.X = pc[fight_thread[ct].target].battle.anchor.X + 24;
+                                        pc[guard].battle.target.Y = pc[fight_thread[ct].target].battle.anchor.Y;
                                     }
                                     else
                                     {
-                                        pc[isssg].battle.target.X = pc[fight_thread[ct].target].battle.anchor.X - 24;
-                                        pc[isssg].battle.target.Y = pc[fight_thread[ct].target].battle.anchor.Y;
+                                        pc[guard].battle.target.X = pc[fight_thread[ct].target].battle.anchor.X - 24;
+                                        pc[guard].battle.target.Y = pc[fight_thread[ct].target].battle.anchor.Y;
                                     }
-                                    add_fight_text(5, 0, pc[isssg].name + " guards " + pc[fight_thread[ct].target].name + "!");
-                                    fight_thread[ct].target = isssg;
+                                    add_fight_text(5, 0, pc[guard].name + " guards " + pc[fight_thread[ct].target].name + "!");
+                                    fight_thread[ct].target = guard;
                                     break;
                                 }
                             }
@@ -612,9 +612,9 @@ namespace HoL
                                 }
 
                                 //damage shield from the defender's buffs
-                                for (int paaaaaaaarry = 0; paaaaaaaarry < 10; paaaaaaaarry++)
+                                for (int buff_slot = 0; buff_slot < 10; buff_slot++)
                                 {
-                                    if (pc[fight_thread[ct].target].buff[paaaaaaaarry].dur > 0 && effect[pc[fight_thread[ct].target].buff[paaaaaaaarry].effect].ds_dmg > 0)
+                                    if (pc[fight_thread[ct].target].buff[buff_slot].dur > 0 && effect[pc[fight_thread[ct].target].buff[buff_slot].effect].ds_dmg > 0)
                                     {
                                         if (i == 0)
                                         {
@@ -622,27 +622,27 @@ namespace HoL
                                             ft_use.target = fight_thread[ct].source;
                                             ft_use.source = fight_thread[ct].target;
                                         }
-                                        float shield_dmg = effect[pc[fight_thread[ct].target].buff[paaaaaaaarry].effect].ds_dmg * pc[fight_thread[ct].target].buff[paaaaaaaarry].mod;
+                                        float shield_dmg = effect[pc[fight_thread[ct].target].buff[buff_slot].effect].ds_dmg * pc[fight_thread[ct].target].buff[buff_slot].mod;
                                         if (shield_dmg < 1)
                                         {
                                             shield_dmg = 1;
                                         }
-                                        ft_use.damage[effect[pc[fight_thread[ct].target].buff[paaaaaaaarry].effect].elem] += shield_dmg;
+                                        ft_use.damage[effect[pc[fight_thread[ct].target].buff[buff_slot].effect].elem] += shield_dmg;
                                         i++;
                                     }
                                 }
 
                                 //damage shield from the defender's equipped items
-                                for (int paaaaaaaarry = 0; paaaaaaaarry < 8; paaaaaaaarry++)
+                                for (int equip_slot = 0; equip_slot < 8; equip_slot++)
                                 {
                                     // Only armour-type items (type 2) in item slot 1 or 2 with an
                                     // element add gear shield damage.
-                                    if (pc[fight_thread[ct].target].equip[paaaaaaaarry].num > 0 && item_type[pc[fight_thread[ct].target].equip[paaaaaaaarry].item_type].type == 2)
+                                    if (pc[fight_thread[ct].target].equip[equip_slot].num > 0 && item_type[pc[fight_thread[ct].target].equip[equip_slot].item_type].type == 2)
                                     { //major == 2 negations from items
-                                        if (item_type[pc[fight_thread[ct].target].equip[paaaaaaaarry].item_type].slot[2] == 1 ||
-                                            item_type[pc[fight_thread[ct].target].equip[paaaaaaaarry].item_type].slot[1] == 1)
+                                        if (item_type[pc[fight_thread[ct].target].equip[equip_slot].item_type].slot[2] == 1 ||
+                                            item_type[pc[fight_thread[ct].target].equip[equip_slot].item_type].slot[1] == 1)
                                         {
-                                            if (pc[fight_thread[ct].target].equip[paaaaaaaarry].elem > 0)
+                                            if (pc[fight_thread[ct].target].equip[equip_slot].elem > 0)
                                             {
                                                 if (i == 0)
                                                 {
@@ -650,8 +650,8 @@ namespace HoL
                                                     ft_use.target = fight_thread[ct].source;
                                                     ft_use.source = fight_thread[ct].target;
                                                 }
-                                                calcDmg = get_ds_gear(pc[fight_thread[ct].target].equip[paaaaaaaarry].material, pc[fight_thread[ct].target].equip[paaaaaaaarry].elem_power);
-                                                ft_use.damage[pc[fight_thread[ct].target].equip[paaaaaaaarry].elem] += calcDmg;
+                                                calcDmg = get_ds_gear(pc[fight_thread[ct].target].equip[equip_slot].material, pc[fight_thread[ct].target].equip[equip_slot].elem_power);
+                                                ft_use.damage[pc[fight_thread[ct].target].equip[equip_slot].elem] += calcDmg;
                                                 i++;
                                             }
                                         }
@@ -666,17 +666,17 @@ namespace HoL
                                 }
 
                                 //spells triggered by the defender's equipped items
-                                for (int ype = 0; ype < 8; ype++)
+                                for (int equip_slot = 0; equip_slot < 8; equip_slot++)
                                 {
                                     // Armour procs go only on the first landed swing. They use the
                                     // same 6% chance and target mapping as weapon procs, but the
                                     // defender is the caster.
-                                    if (swings == 1 && pc[fight_thread[ct].target].equip[ype].num > 0 && item_type[pc[fight_thread[ct].target].equip[ype].item_type].type == 2)
+                                    if (swings == 1 && pc[fight_thread[ct].target].equip[equip_slot].num > 0 && item_type[pc[fight_thread[ct].target].equip[equip_slot].item_type].type == 2)
                                     { //major == 2 negations from items
-                                        if (pc[fight_thread[ct].target].equip[ype].effect > 0 && pc[fight_thread[ct].target].equip[ype].effect < MAX_EFFECT &&
-                                            pc[fight_thread[ct].target].equip[ype].use_type == 1)
+                                        if (pc[fight_thread[ct].target].equip[equip_slot].effect > 0 && pc[fight_thread[ct].target].equip[equip_slot].effect < MAX_EFFECT &&
+                                            pc[fight_thread[ct].target].equip[equip_slot].use_type == 1)
                                         {
-                                            dw = pc[fight_thread[ct].target].equip[ype].effect;
+                                            dw = pc[fight_thread[ct].target].equip[equip_slot].effect;
                                             if (dw > 0 && dw < MAX_EFFECT)
                                             {
                                                 //6% chance to trigger
@@ -925,7 +925,7 @@ namespace HoL
                         next_disp_pair++;
 
                         //here is multiplier for heals and spells
-                        float effect_target = 1;
+                        float spell_mod = 1;
                         // Spell power: mobs other than classes 7, 8 and 9 use the level-based high
                         // scale. Everyone else uses the caster's spell modifier. Items are scaled
                         // only by the effect level.
@@ -933,22 +933,22 @@ namespace HoL
                         {//if spell
                             if (ps >= 7 && pc[ps].cls != 9 && pc[ps].cls != 8 && pc[ps].cls != 7)
                             {
-                                effect_target = (float)Math.Pow(gval_base(effect[c_effect].level, gs_high), gval_spell_pow);
+                                spell_mod = (float)Math.Pow(gval_base(effect[c_effect].level, gs_high), gval_spell_pow);
                             }
                             else
                             {
-                                effect_target = get_spell_mod(c_effect, ps);
+                                spell_mod = get_spell_mod(c_effect, ps);
                             }
                         }
                         else
                         {
-                            effect_target = usable_mod(effect[c_effect].level);
+                            spell_mod = usable_mod(effect[c_effect].level);
                         }
 
                         //the mobs's bonus spell power is applied when casting
                         if (ps >= 4)
                         {//mobs
-                            effect_target *= gs_mob_mod_dmg;
+                            spell_mod *= gs_mob_mod_dmg;
                         }
 
                         //center of the caster
@@ -957,7 +957,7 @@ namespace HoL
 
 
                         //triggers the cast battle function from this one
-                        cast_battle(c_effect, effect_target, num, fight_thread[ct].target, xpos, ypos, 0);
+                        cast_battle(c_effect, spell_mod, num, fight_thread[ct].target, xpos, ypos, 0);
                     }
                 }
             }

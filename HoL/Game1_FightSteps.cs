@@ -12,11 +12,11 @@ namespace HoL {
 				// Only effects with an index of at least 1 and below MAX_EFFECT are cast; effect 0
 				// means the thread carries no spell.
 				if (this.fight_thread[ct].cast_effect > 0 && this.fight_thread[ct].cast_effect >= 0 && this.fight_thread[ct].cast_effect < MAX_EFFECT) {
-					int effectTarget = this.fight_thread[ct].cast_effect;
-					this.cast(effectTarget, this.fight_thread[ct].source, this.fight_thread[ct].target, this.fight_thread[ct].effect_mod, false);
+					int c_effect = this.fight_thread[ct].cast_effect;
+					this.cast(c_effect, this.fight_thread[ct].source, this.fight_thread[ct].target, this.fight_thread[ct].effect_mod, false);
 					// The floating icon and name are shown only for lasting effects, and only for
 					// living units in slots 0-3 or 7-26.
-					if (this.effect[effectTarget].dur > 0f) {
+					if (this.effect[c_effect].dur > 0f) {
 						// Slots 0-3 and 7-26 are units; slots 4-6 and 27 and up act as group
 						// targets and have no unit to draw over.
 						if (this.fight_thread[ct].target < 4 || this.fight_thread[ct].target < 27 && this.fight_thread[ct].target >= 7) {
@@ -24,17 +24,17 @@ namespace HoL {
 								float text_x = this.pc[this.fight_thread[ct].target].battle.current.X + (float)(this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Width / 2);
 								float text_y = this.pc[this.fight_thread[ct].target].battle.current.Y + (float)(this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Height / 2);
 								Rectangle new_rect = new Rectangle((int)text_x, (int)text_y, 16, 16);
-								int tileTarget = this.add_disp(ref new_rect, this.effect[effectTarget].tile, "", 2f, 3f, 1f);
-								this.disp[tileTarget].world = true;
+								int new_disp = this.add_disp(ref new_rect, this.effect[c_effect].tile, "", 2f, 3f, 1f);
+								this.disp[new_disp].world = true;
 								new_rect = new Rectangle((int)text_x, (int)text_y, 400, 200);
-								tileTarget = this.add_disp(ref new_rect, 0, this.strpack[this.effect[effectTarget].name_str].text, 2.5f, 1f, 1f);
-								this.disp[tileTarget].world = true;
-								this.disp[tileTarget].loc.speed_pps = 100f;
-								this.disp[tileTarget].loc.acc.y = 100f;
-								if (this.effect[effectTarget].bad) {
-									this.disp[tileTarget].text_color = 3;
+								new_disp = this.add_disp(ref new_rect, 0, this.strpack[this.effect[c_effect].name_str].text, 2.5f, 1f, 1f);
+								this.disp[new_disp].world = true;
+								this.disp[new_disp].loc.speed_pps = 100f;
+								this.disp[new_disp].loc.acc.y = 100f;
+								if (this.effect[c_effect].bad) {
+									this.disp[new_disp].text_color = 3;
 								} else {
-									this.disp[tileTarget].text_color = 6;
+									this.disp[new_disp].text_color = 6;
 								}
 							}
 						}
@@ -42,40 +42,40 @@ namespace HoL {
 					// A burst can only come from a first-level cast (proc 0, base_eff 0), so a
 					// burst never chains into another burst; it also needs an element with a burst
 					// effect defined.
-					if (this.debug_test == 0 && this.effect[effectTarget].elem > 0 && this.fight_thread[ct].proc == 0 && this.effect[effectTarget].base_eff == 0 && this.elem[this.effect[effectTarget].elem].burst > 0) {
+					if (this.debug_test == 0 && this.effect[c_effect].elem > 0 && this.fight_thread[ct].proc == 0 && this.effect[c_effect].base_eff == 0 && this.elem[this.effect[c_effect].elem].burst > 0) {
 						// Roughly a 12 in 100 chance per qualifying cast, or every time when admin
 						// is set.
 						if (this.random.Next() % 100 < 12 || this.admin > 0) {
 							// Spell power is computed once from the triggering effect's level and
 							// reused for both the burst and the follow-up spell.
-							float spell_power = (float)Math.Pow((double)this.gval_base(this.effect[effectTarget].level, this.gs_low), (double)this.gval_spell_pow);
+							float spell_power = (float)Math.Pow((double)this.gval_base(this.effect[c_effect].level, this.gs_low), (double)this.gval_spell_pow);
 							// Resist text anchors to the target's destination position,
 							// horizontally centred on its tile, at the top edge.
 							float resist_x = this.pc[this.fight_thread[ct].target].battle.target.X + (float)(this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Width / 2);
 							float resist_y = this.pc[this.fight_thread[ct].target].battle.target.Y;
-							int burst = this.elem[this.effect[effectTarget].elem].burst;
+							int burst = this.elem[this.effect[c_effect].elem].burst;
 							// Elemental burst on a single-target cast is redirected to a group
 							// slot: against a target below 7, a burst with target type 4 goes to
 							// slot 4 and type 2 to slot 7; against a target of 7 or above, type 4
 							// goes to 27 and type 2 to 4.
-							int targetBurst = this.fight_thread[ct].target;
-							if (targetBurst < 7) {
+							int burst_target = this.fight_thread[ct].target;
+							if (burst_target < 7) {
 								if (this.effect[burst].target == 4) {
-									targetBurst = 4;
+									burst_target = 4;
 								} else if (this.effect[burst].target == 2) {
-									targetBurst = 7;
+									burst_target = 7;
 								}
 							} else if (this.effect[burst].target == 4) {
-								targetBurst = 27;
+								burst_target = 27;
 							} else if (this.effect[burst].target == 2) {
-								targetBurst = 4;
+								burst_target = 4;
 							}
 							// The burst queues two threads sharing the same display pair: the
 							// first carries the "Afterglow" text and the burst cast, the second
 							// carries the element's follow-up spell chosen below.
 							this.clear_fight_thread();
 							this.ft_use.source = this.fight_thread[ct].source;
-							this.ft_use.target = targetBurst;
+							this.ft_use.target = burst_target;
 							this.ft_use.wait_time = 0f;
 							this.ft_use.text = this.strpack[this.effect[burst].name_str].text + " Afterglow! " + this.strpack[this.effect[burst].description_str].text + "! ";
 							this.ft_use.will_trigger_disp_when_started = this.next_disp_pair;
@@ -83,7 +83,7 @@ namespace HoL {
 							this.cast_battle(burst, spell_power, this.next_disp_pair, this.ft_use.target, resist_x, resist_y, 1);
 							this.clear_fight_thread();
 							this.ft_use.source = this.fight_thread[ct].source;
-							this.ft_use.target = targetBurst;
+							this.ft_use.target = burst_target;
 							this.ft_use.wait_time = 0f;
 							this.ft_use.will_trigger_disp_when_started = this.next_disp_pair;
 							this.next_thread = this.insert_fight_thread(this.next_thread);
@@ -91,41 +91,41 @@ namespace HoL {
 							// second cast; effect[0] is still read for targeting, but burst > 0
 							// guards the cast.
 							burst = 0;
-							if (this.effect[effectTarget].elem == 1) {
-								burst = this.spell(this.effect[effectTarget].elem, 1, 16, 0);
-							} else if (this.effect[effectTarget].elem == 7) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level - 1, 2, 0);
-							} else if (this.effect[effectTarget].elem == 2) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level - 1, 0, 1);
-							} else if (this.effect[effectTarget].elem == 3) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level, 15, 0);
-							} else if (this.effect[effectTarget].elem == 4) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level, 0, 0);
-							} else if (this.effect[effectTarget].elem == 5) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level, 5, 0);
-							} else if (this.effect[effectTarget].elem == 8) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level - 1, 0, 1);
-							} else if (this.effect[effectTarget].elem == 9) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level - 1, 2, 0);
-							} else if (this.effect[effectTarget].elem == 6) {
-								burst = this.spell(this.effect[effectTarget].elem, this.effect[effectTarget].level, 14, 0);
+							if (this.effect[c_effect].elem == 1) {
+								burst = this.spell(this.effect[c_effect].elem, 1, 16, 0);
+							} else if (this.effect[c_effect].elem == 7) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level - 1, 2, 0);
+							} else if (this.effect[c_effect].elem == 2) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level - 1, 0, 1);
+							} else if (this.effect[c_effect].elem == 3) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level, 15, 0);
+							} else if (this.effect[c_effect].elem == 4) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level, 0, 0);
+							} else if (this.effect[c_effect].elem == 5) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level, 5, 0);
+							} else if (this.effect[c_effect].elem == 8) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level - 1, 0, 1);
+							} else if (this.effect[c_effect].elem == 9) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level - 1, 2, 0);
+							} else if (this.effect[c_effect].elem == 6) {
+								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level, 14, 0);
 							}
 							// Same slot redirection as above, but keyed on the thread's target,
 							// which now holds the redirected burst target rather than the original
 							// one.
 							if (this.ft_use.target < 7) {
 								if (this.effect[burst].target == 4) {
-									targetBurst = 4;
+									burst_target = 4;
 								} else if (this.effect[burst].target == 2) {
-									targetBurst = 7;
+									burst_target = 7;
 								}
 							} else if (this.effect[burst].target == 4) {
-								targetBurst = 27;
+								burst_target = 27;
 							} else if (this.effect[burst].target == 2) {
-								targetBurst = 4;
+								burst_target = 4;
 							}
 							if (burst > 0) {
-								this.cast_battle(burst, spell_power, this.next_disp_pair, targetBurst, resist_x, resist_y, 1);
+								this.cast_battle(burst, spell_power, this.next_disp_pair, burst_target, resist_x, resist_y, 1);
 							}
 						}
 					}
@@ -168,7 +168,7 @@ namespace HoL {
 					if (this.fight_thread[ct].heal_special > 0 && this.fight_thread[ct].heal_special == 1) {
 						this.que_sound(11);
 					}
-					int temp_i = this.fight_thread[ct].target;
+					int target = this.fight_thread[ct].target;
 					int count_dmg = 0;
 					// Any positive damage element, or any special result such as a miss, goes
 					// through the damage display path.
@@ -181,20 +181,20 @@ namespace HoL {
 						int txt_i = 0;
 						int clr = 0;
 						float x_adj = 0f;
-						float text_x = this.pc[temp_i].battle.target.X + (float)(this.tile[this.pc[temp_i].tile].rect.Width / 2);
-						float text_y = this.pc[temp_i].battle.target.Y;
+						float text_x = this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width / 2);
+						float text_y = this.pc[target].battle.target.Y;
 						int total_dmg = 0;
 						// Each of the 10 damage elements is resisted separately; element 0 gets no
 						// particles, and each other element with damage fires 5 particles spread
 						// 72 degrees apart, offset by 3 degrees per element.
 						for (int k = 0; k < 10; k++) {
-							this.e_dmg[k] = this.resist_damage(this.fight_thread[ct].damage[k], k, temp_i, this.fight_thread[ct].damage_mod[k]);
-							this.pc[temp_i].stat[8] -= this.e_dmg[k];
+							this.e_dmg[k] = this.resist_damage(this.fight_thread[ct].damage[k], k, target, this.fight_thread[ct].damage_mod[k]);
+							this.pc[target].stat[8] -= this.e_dmg[k];
 							this.fight_text[0].damage += this.e_dmg[k];
 							total_dmg += this.e_dmg[k];
 							if (k > 0 && this.e_dmg[k] > 0) {
 								for (int j = 0; j < 5; j++) {
-									Rectangle new_rect = new Rectangle((int)text_x, (int)(text_y + (float)this.tile[this.pc[temp_i].tile].rect.Height), 16, 16);
+									Rectangle new_rect = new Rectangle((int)text_x, (int)(text_y + (float)this.tile[this.pc[target].tile].rect.Height), 16, 16);
 									int particle = this.add_disp(ref new_rect, this.elem[k].particle, "", 1f, 1f, 3f);
 									this.disp[particle].world = true;
 									this.disp[particle].loc.speed_pps = 50f;
@@ -220,10 +220,10 @@ namespace HoL {
 						}
 						// HP below 1 is clamped to 0 so it never shows as a negative or fractional
 						// value.
-						if ((double)this.pc[temp_i].stat[8] < 1f) {
-							this.pc[temp_i].stat[8] = 0f;
+						if ((double)this.pc[target].stat[8] < 1f) {
+							this.pc[target].stat[8] = 0f;
 						}
-						if (temp_i < 4) {
+						if (target < 4) {
 							x_adj = -2f;
 						} else {
 							x_adj = 3f;
@@ -242,13 +242,13 @@ namespace HoL {
 							} else {
 								shake_dist = 24f;
 							}
-							this.pc[temp_i].battle.shaking = SHAKE_DUR;
-							if (temp_i < 4) {
-								this.pc[temp_i].battle.current.X -= shake_dist;
+							this.pc[target].battle.shaking = SHAKE_DUR;
+							if (target < 4) {
+								this.pc[target].battle.current.X -= shake_dist;
 							} else {
-								this.pc[temp_i].battle.current.X += shake_dist;
+								this.pc[target].battle.current.X += shake_dist;
 							}
-							this.pc[temp_i].battle.shaking_x = this.pc[temp_i].battle.shaking_y = 0f;
+							this.pc[target].battle.shaking_x = this.pc[target].battle.shaking_y = 0f;
 						}
 						// Damage from a party member (source 0-3) counts as outgoing; everything
 						// else counts as incoming.
@@ -261,14 +261,14 @@ namespace HoL {
 								this.fight_inc += total_dmg;
 							}
 						}
-						this.bounce_text(text_x, text_y - this.pc[temp_i].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
-						this.pc[temp_i].battle.last_bounce = this.thread_wait;
+						this.bounce_text(text_x, text_y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.pc[target].battle.last_bounce = this.thread_wait;
 						// Stacked bounce numbers rise 24 per hit and wrap to 0 after passing 12
 						// steps (288), so the column never drifts off the screen.
 						float ts = 24f;
-						this.pc[temp_i].battle.next_bounce += ts;
-						if (this.pc[temp_i].battle.next_bounce > ts * 12f) {
-							this.pc[temp_i].battle.next_bounce = 0f;
+						this.pc[target].battle.next_bounce += ts;
+						if (this.pc[target].battle.next_bounce > ts * 12f) {
+							this.pc[target].battle.next_bounce = 0f;
 						}
 						// When the target dies, later threads from the same source against it lose
 						// their position offsets, so the attacker does not lunge at a corpse.
@@ -294,18 +294,18 @@ namespace HoL {
 						// With no damage, the special is shown with index 270 plus damage_special
 						// minus 1 in red, offset from the result text above.
 						txt_i = 270 + this.fight_thread[ct].damage_special - 1;
-						if (temp_i < 4) {
+						if (target < 4) {
 							x_adj = -3f;
 						} else {
 							x_adj = 5f;
 						}
 						clr = this.NUMBER_RED;
-						this.bounce_text(this.pc[temp_i].battle.target.X + (float)(this.tile[this.pc[temp_i].tile].rect.Width), this.pc[temp_i].battle.target.Y - this.pc[temp_i].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
-						this.pc[temp_i].battle.last_bounce = this.thread_wait;
+						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = Game1.FISH_TS;
-						this.pc[temp_i].battle.next_bounce += ts;
-						if (this.pc[temp_i].battle.next_bounce > ts * 12f) {
-							this.pc[temp_i].battle.next_bounce = 0f;
+						this.pc[target].battle.next_bounce += ts;
+						if (this.pc[target].battle.next_bounce > ts * 12f) {
+							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
 					if ((double)this.fight_thread[ct].heal > 0.0) {
@@ -318,11 +318,11 @@ namespace HoL {
 						}
 						// Healing only lands on a living unit unless it is a revive; a revive
 						// first resets HP to 0 so the heal amount becomes the new HP.
-						if ((double)this.pc[temp_i].stat[8] > 0.0 || this.fight_thread[ct].rez > 0) {
+						if ((double)this.pc[target].stat[8] > 0.0 || this.fight_thread[ct].rez > 0) {
 							if (this.fight_thread[ct].rez > 0) {
-								this.pc[temp_i].stat[8] = 0f;
+								this.pc[target].stat[8] = 0f;
 							}
-							this.pc[temp_i].stat[8] += this.fight_thread[ct].heal;
+							this.pc[target].stat[8] += this.fight_thread[ct].heal;
 							x_adj = 0f;
 							this.e_dmg[0] = (int)this.fight_thread[ct].heal;
 							clr = this.NUMBER_GREEN;
@@ -334,12 +334,12 @@ namespace HoL {
 								this.party.history.total_heal += (int)this.fight_thread[ct].heal;
 							}
 						}
-						this.bounce_text(this.pc[temp_i].battle.target.X + (float)(this.tile[this.pc[temp_i].tile].rect.Width), this.pc[temp_i].battle.target.Y - this.pc[temp_i].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
-						this.pc[temp_i].battle.last_bounce = this.thread_wait;
+						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = Game1.FISH_TS;
-						this.pc[temp_i].battle.next_bounce += ts;
-						if (this.pc[temp_i].battle.next_bounce > ts * 12f) {
-							this.pc[temp_i].battle.next_bounce = 0f;
+						this.pc[target].battle.next_bounce += ts;
+						if (this.pc[target].battle.next_bounce > ts * 12f) {
+							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
 					if ((double)this.fight_thread[ct].mana > 0.0) {
@@ -351,18 +351,18 @@ namespace HoL {
 						}
 						// A revive likewise resets mana before the gain is added.
 						if (this.fight_thread[ct].rez > 0) {
-							this.pc[temp_i].stat[9] = 0f;
+							this.pc[target].stat[9] = 0f;
 						}
-						this.pc[temp_i].stat[9] += this.fight_thread[ct].mana;
+						this.pc[target].stat[9] += this.fight_thread[ct].mana;
 						x_adj = 0f;
 						this.e_dmg[0] = (int)this.fight_thread[ct].mana;
 						clr = this.NUMBER_BLUE;
-						this.bounce_text(this.pc[temp_i].battle.target.X + (float)(this.tile[this.pc[temp_i].tile].rect.Width), this.pc[temp_i].battle.target.Y - this.pc[temp_i].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
-						this.pc[temp_i].battle.last_bounce = this.thread_wait;
+						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = Game1.FISH_TS;
-						this.pc[temp_i].battle.next_bounce += ts;
-						if (this.pc[temp_i].battle.next_bounce > ts * 12f) {
-							this.pc[temp_i].battle.next_bounce = 0f;
+						this.pc[target].battle.next_bounce += ts;
+						if (this.pc[target].battle.next_bounce > ts * 12f) {
+							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
 					if ((double)this.fight_thread[ct].mana_loss > 0.0) {
@@ -372,27 +372,27 @@ namespace HoL {
 						for (int k = 0; k < 10; k++) {
 							this.e_dmg[k] = 0;
 						}
-						this.pc[temp_i].stat[9] -= this.fight_thread[ct].mana_loss;
+						this.pc[target].stat[9] -= this.fight_thread[ct].mana_loss;
 						// Mana below 1 is clamped to 0, matching the HP clamp.
-						if ((double)this.pc[temp_i].stat[9] < 1f) {
-							this.pc[temp_i].stat[9] = 0f;
+						if ((double)this.pc[target].stat[9] < 1f) {
+							this.pc[target].stat[9] = 0f;
 						}
 						x_adj = 0f;
 						this.e_dmg[0] = (int)this.fight_thread[ct].mana_loss;
 						clr = this.NUMBER_PURPLE;
-						this.pc[temp_i].battle.shaking = SHAKE_DUR;
-						if (temp_i < 4) {
-							this.pc[temp_i].battle.current.X -= 18f;
+						this.pc[target].battle.shaking = SHAKE_DUR;
+						if (target < 4) {
+							this.pc[target].battle.current.X -= 18f;
 						} else {
-							this.pc[temp_i].battle.current.X += 18f;
+							this.pc[target].battle.current.X += 18f;
 						}
-						this.pc[temp_i].battle.shaking_x = this.pc[temp_i].battle.shaking_y = 0f;
-						this.bounce_text(this.pc[temp_i].battle.target.X + (float)(this.tile[this.pc[temp_i].tile].rect.Width), this.pc[temp_i].battle.target.Y - this.pc[temp_i].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
-						this.pc[temp_i].battle.last_bounce = this.thread_wait;
+						this.pc[target].battle.shaking_x = this.pc[target].battle.shaking_y = 0f;
+						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = 24f;
-						this.pc[temp_i].battle.next_bounce += ts;
-						if (this.pc[temp_i].battle.next_bounce > ts * 12f) {
-							this.pc[temp_i].battle.next_bounce = 0f;
+						this.pc[target].battle.next_bounce += ts;
+						if (this.pc[target].battle.next_bounce > ts * 12f) {
+							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
 				}
@@ -410,26 +410,26 @@ namespace HoL {
 			// loot state; only looting 3 builds the loot screen.
 			if (this.fight_ended > 0) {
 				if (this.fight_thread[ct].text.Length > 1) {
-					int temp2_i = 0;
+					int clr = 0;
 					if (this.fight_thread[ct].end_fight == 17) {
-						temp2_i = 3;
+						clr = 3;
 					} else if (this.fight_thread[ct].end_fight == 15) {
-						temp2_i = 1;
+						clr = 1;
 					} else if (this.fight_thread[ct].end_fight == 16) {
-						temp2_i = 5;
+						clr = 5;
 					} else if (this.fight_thread[ct].looting == 5) {
-						temp2_i = 1;
+						clr = 1;
 						this.que_sound(26);
 					} else if (this.fight_thread[ct].looting == -10) {
-						temp2_i = 2;
+						clr = 2;
 						this.que_sound(27);
 					} else if (this.fight_thread[ct].looting == 1) {
-						temp2_i = 6;
+						clr = 6;
 						this.que_sound(27);
 					} else if (this.fight_thread[ct].looting == 2) {
-						temp2_i = 5;
+						clr = 5;
 					} else if (this.fight_thread[ct].looting == 3) {
-						temp2_i = 2;
+						clr = 2;
 						// Loot screen: the OK button becomes "Done" and moves to the bottom right,
 						// "Take All" takes its old x position, and loot slots run leftward 68
 						// apart from there.
@@ -473,7 +473,7 @@ namespace HoL {
 						this.button[btn].key_shortcut = 8;
 						this.window[this.fight_win].selected_button = selected;
 					}
-					this.add_fight_text(temp2_i, 0, this.fight_thread[ct].text);
+					this.add_fight_text(clr, 0, this.fight_thread[ct].text);
 				}
 			} else if (this.fight_thread[ct].text.Length > 1) {
 				this.add_fight_text(0, 0, this.fight_thread[ct].text);

@@ -14,7 +14,7 @@ namespace HoL
         /// </summary>
         private void draw_play()
         {
-            int loop, idx, tile, x2, y2, x3, y3, s, r, a, at, c_lay, p, wep_num, offset, shadow;
+            int loop, idx, tile, x2, y2, x3, y3, s, r, a, at, c_lay, p, extra_tile, offset, shadow;
             float fsx, fsy, sc_scale, cam_x, cam_y, bx, sx, sx2, sx3, sy, sy2, wx, x, y, tile_sz, tile_alpha, shade, text_w, text_h;
             float effectAlpha;
             Microsoft.Xna.Framework.Rectangle rect;
@@ -130,11 +130,11 @@ namespace HoL
                             a = at = 0;
                             if (base_tile[grid[x2 - 1, y2 - 1].base_tile[1]].layout != 4) { a = 1; }
                             if (base_tile[grid[x2 - 1, y2 + 1].base_tile[1]].layout != 4) { at = 1; }
-                            if (a == 1 && at == 1) { wep_num = BTN_TOGGLE_OPTIONAL_SHOW; }
-                            else if (a == 1) { wep_num = BTN_FIGHT_CAST; }
-                            else if (at == 1) { wep_num = BTN_FIGHT_LOG; }
-                            else { wep_num = BTN_FIGHT_MEMBER_RESET; }
-                            draw_tile(wep_num, cam_x, cam_y, tile_sz, tile_sz, tile_alpha, 0, bx, 1);
+                            if (a == 1 && at == 1) { extra_tile = BTN_TOGGLE_OPTIONAL_SHOW; }
+                            else if (a == 1) { extra_tile = BTN_FIGHT_CAST; }
+                            else if (at == 1) { extra_tile = BTN_FIGHT_LOG; }
+                            else { extra_tile = BTN_FIGHT_MEMBER_RESET; }
+                            draw_tile(extra_tile, cam_x, cam_y, tile_sz, tile_sz, tile_alpha, 0, bx, 1);
                         }
                         if (c_lay == 0 && zone[party.zone].bg_slow == false)
                         {
@@ -383,10 +383,10 @@ namespace HoL
                                 {
                                     // Status 1 and 2 show a marker 20 px above the sprite. Any
                                     // other value shows none.
-                                    if (online_pc[loop].status == 1) { wep_num = BTN_MANAGE_PC; }
-                                    else if (online_pc[loop].status == 2) { wep_num = BTN_PC_DELETE; }
-                                    else wep_num = 0;
-                                    if (wep_num > 0) { draw_tile(wep_num, cam_x, cam_y - 20 - this.tile[wep_num].rect.Height, this.tile[wep_num].rect.Width, this.tile[wep_num].rect.Height, effectAlpha, 0, 0, 1); }
+                                    if (online_pc[loop].status == 1) { extra_tile = BTN_MANAGE_PC; }
+                                    else if (online_pc[loop].status == 2) { extra_tile = BTN_PC_DELETE; }
+                                    else extra_tile = 0;
+                                    if (extra_tile > 0) { draw_tile(extra_tile, cam_x, cam_y - 20 - this.tile[extra_tile].rect.Height, this.tile[extra_tile].rect.Width, this.tile[extra_tile].rect.Height, effectAlpha, 0, 0, 1); }
                                 }
                                 // The label box is centred on the player. It is 12 sprite-widths
                                 // wide and starts 6 widths left of the player's centre. Title,
