@@ -21,8 +21,8 @@ namespace HoL {
 						// targets and have no unit to draw over.
 						if (this.fight_thread[ct].target < 4 || this.fight_thread[ct].target < 27 && this.fight_thread[ct].target >= 7) {
 							if (this.pc[this.fight_thread[ct].target].stat[8] > 0f) {
-								float text_x = this.pc[this.fight_thread[ct].target].battle.current.X + (float)(this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Width / 2);
-								float text_y = this.pc[this.fight_thread[ct].target].battle.current.Y + (float)(this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Height / 2);
+								float text_x = this.pc[this.fight_thread[ct].target].battle.current.X + this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Width / 2;
+								float text_y = this.pc[this.fight_thread[ct].target].battle.current.Y + this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Height / 2;
 								Rectangle new_rect = new Rectangle((int)text_x, (int)text_y, 16, 16);
 								int new_disp = this.add_disp(ref new_rect, this.effect[c_effect].tile, "", 2f, 3f, 1f);
 								this.disp[new_disp].world = true;
@@ -48,10 +48,10 @@ namespace HoL {
 						if (this.random.Next() % 100 < 12 || this.admin > 0) {
 							// Spell power is computed once from the triggering effect's level and
 							// reused for both the burst and the follow-up spell.
-							float spell_power = (float)Math.Pow((double)this.gval_base(this.effect[c_effect].level, this.gs_low), (double)this.gval_spell_pow);
+							float spell_power = (float)Math.Pow(this.gval_base(this.effect[c_effect].level, this.gs_low), this.gval_spell_pow);
 							// Resist text anchors to the target's destination position,
 							// horizontally centred on its tile, at the top edge.
-							float resist_x = this.pc[this.fight_thread[ct].target].battle.target.X + (float)(this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Width / 2);
+							float resist_x = this.pc[this.fight_thread[ct].target].battle.target.X + this.tile[this.pc[this.fight_thread[ct].target].tile].rect.Width / 2;
 							float resist_y = this.pc[this.fight_thread[ct].target].battle.target.Y;
 							int burst = this.elem[this.effect[c_effect].elem].burst;
 							// Elemental burst on a single-target cast is redirected to a group
@@ -134,7 +134,7 @@ namespace HoL {
 				// A hit on a unit slot that is inactive or below 1 HP is dropped and its wait
 				// cleared, so the fight does not pause on dead targets.
 				if (this.fight_thread[ct].target < 4 && this.fight_thread[ct].target >= 0 || this.fight_thread[ct].target >= 7 && this.fight_thread[ct].target < 27) {
-					if (this.pc[this.fight_thread[ct].target].active != 1 || (double)this.pc[this.fight_thread[ct].target].stat[8] < 1f) {
+					if (this.pc[this.fight_thread[ct].target].active != 1 || this.pc[this.fight_thread[ct].target].stat[8] < 1f) {
 						show_disp_hit = 0;
 						this.fight_thread[ct].wait_time = 0f;
 					}
@@ -181,7 +181,7 @@ namespace HoL {
 						int txt_i = 0;
 						int clr = 0;
 						float x_adj = 0f;
-						float text_x = this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width / 2);
+						float text_x = this.pc[target].battle.target.X + this.tile[this.pc[target].tile].rect.Width / 2;
 						float text_y = this.pc[target].battle.target.Y;
 						int total_dmg = 0;
 						// Each of the 10 damage elements is resisted separately; element 0 gets no
@@ -194,7 +194,7 @@ namespace HoL {
 							total_dmg += this.e_dmg[k];
 							if (k > 0 && this.e_dmg[k] > 0) {
 								for (int j = 0; j < 5; j++) {
-									Rectangle new_rect = new Rectangle((int)text_x, (int)(text_y + (float)this.tile[this.pc[target].tile].rect.Height), 16, 16);
+									Rectangle new_rect = new Rectangle((int)text_x, (int)(text_y + this.tile[this.pc[target].tile].rect.Height), 16, 16);
 									int particle = this.add_disp(ref new_rect, this.elem[k].particle, "", 1f, 1f, 3f);
 									this.disp[particle].world = true;
 									this.disp[particle].loc.speed_pps = 50f;
@@ -220,7 +220,7 @@ namespace HoL {
 						}
 						// HP below 1 is clamped to 0 so it never shows as a negative or fractional
 						// value.
-						if ((double)this.pc[target].stat[8] < 1f) {
+						if (this.pc[target].stat[8] < 1f) {
 							this.pc[target].stat[8] = 0f;
 						}
 						if (target < 4) {
@@ -272,7 +272,7 @@ namespace HoL {
 						}
 						// When the target dies, later threads from the same source against it lose
 						// their position offsets, so the attacker does not lunge at a corpse.
-						if ((double)this.pc[this.fight_thread[ct].target].stat[8] < 1f) {
+						if (this.pc[this.fight_thread[ct].target].stat[8] < 1f) {
 							this.pc[this.fight_thread[ct].target].battle.dur = 0f;
 							for (int j = ct; j < MAX_THREAD; j++) {
 								if (this.fight_thread[j].active) {
@@ -300,7 +300,7 @@ namespace HoL {
 							x_adj = 5f;
 						}
 						clr = this.NUMBER_RED;
-						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.bounce_text(this.pc[target].battle.target.X + this.tile[this.pc[target].tile].rect.Width, this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
 						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = Game1.FISH_TS;
 						this.pc[target].battle.next_bounce += ts;
@@ -308,7 +308,7 @@ namespace HoL {
 							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
-					if ((double)this.fight_thread[ct].heal > 0.0) {
+					if (this.fight_thread[ct].heal > 0f) {
 						this.fight_text[0].healed += (int)this.fight_thread[ct].heal;
 						int txt_i = 0;
 						int clr = 0;
@@ -318,7 +318,7 @@ namespace HoL {
 						}
 						// Healing only lands on a living unit unless it is a revive; a revive
 						// first resets HP to 0 so the heal amount becomes the new HP.
-						if ((double)this.pc[target].stat[8] > 0.0 || this.fight_thread[ct].rez > 0) {
+						if (this.pc[target].stat[8] > 0f || this.fight_thread[ct].rez > 0) {
 							if (this.fight_thread[ct].rez > 0) {
 								this.pc[target].stat[8] = 0f;
 							}
@@ -334,7 +334,7 @@ namespace HoL {
 								this.party.history.total_heal += (int)this.fight_thread[ct].heal;
 							}
 						}
-						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.bounce_text(this.pc[target].battle.target.X + this.tile[this.pc[target].tile].rect.Width, this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
 						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = Game1.FISH_TS;
 						this.pc[target].battle.next_bounce += ts;
@@ -342,7 +342,7 @@ namespace HoL {
 							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
-					if ((double)this.fight_thread[ct].mana > 0.0) {
+					if (this.fight_thread[ct].mana > 0f) {
 						int txt_i = 0;
 						int clr = 0;
 						float x_adj = 0f;
@@ -357,7 +357,7 @@ namespace HoL {
 						x_adj = 0f;
 						this.e_dmg[0] = (int)this.fight_thread[ct].mana;
 						clr = this.NUMBER_BLUE;
-						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.bounce_text(this.pc[target].battle.target.X + this.tile[this.pc[target].tile].rect.Width, this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
 						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = Game1.FISH_TS;
 						this.pc[target].battle.next_bounce += ts;
@@ -365,7 +365,7 @@ namespace HoL {
 							this.pc[target].battle.next_bounce = 0f;
 						}
 					}
-					if ((double)this.fight_thread[ct].mana_loss > 0.0) {
+					if (this.fight_thread[ct].mana_loss > 0f) {
 						int txt_i = 0;
 						int clr = 0;
 						float x_adj = 0f;
@@ -374,7 +374,7 @@ namespace HoL {
 						}
 						this.pc[target].stat[9] -= this.fight_thread[ct].mana_loss;
 						// Mana below 1 is clamped to 0, matching the HP clamp.
-						if ((double)this.pc[target].stat[9] < 1f) {
+						if (this.pc[target].stat[9] < 1f) {
 							this.pc[target].stat[9] = 0f;
 						}
 						x_adj = 0f;
@@ -387,7 +387,7 @@ namespace HoL {
 							this.pc[target].battle.current.X += 18f;
 						}
 						this.pc[target].battle.shaking_x = this.pc[target].battle.shaking_y = 0f;
-						this.bounce_text(this.pc[target].battle.target.X + (float)(this.tile[this.pc[target].tile].rect.Width), this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
+						this.bounce_text(this.pc[target].battle.target.X + this.tile[this.pc[target].tile].rect.Width, this.pc[target].battle.target.Y - this.pc[target].battle.next_bounce, x_adj, clr, txt_i, this.e_dmg);
 						this.pc[target].battle.last_bounce = this.thread_wait;
 						float ts = 24f;
 						this.pc[target].battle.next_bounce += ts;
@@ -401,7 +401,6 @@ namespace HoL {
 
 		private void fight_action_loop_post(int ct, float timeDelta) {
 			this.update_stats();
-			int temp_i = this.admin;
 			// The thread is retired before its wait time is copied into fight_waiting, which paces
 			// the start of the next thread.
 			this.fight_thread[ct].active = false;
@@ -433,8 +432,8 @@ namespace HoL {
 						// Loot screen: the OK button becomes "Done" and moves to the bottom right,
 						// "Take All" takes its old x position, and loot slots run leftward 68
 						// apart from there.
-						int loot_y = (int)(this.GAME_H - 10f - Game1.FISH_TS - (float)(this.tile[11].rect.Height / 2));
-						Rectangle new_rect = new Rectangle((int)(this.GAME_W - (float)this.tile[11].rect.Width - 10f - (float)this.tile[11].rect.Width), loot_y, 0, 0);
+						int loot_y = (int)(this.GAME_H - 10f - Game1.FISH_TS - this.tile[11].rect.Height / 2);
+						Rectangle new_rect = new Rectangle((int)(this.GAME_W - this.tile[11].rect.Width - 10f - this.tile[11].rect.Width), loot_y, 0, 0);
 						int ok_x = new_rect.X;
 						int btn = this.find_button(97, 0, 0, 0);
 						if (btn >= 0) {
@@ -445,8 +444,7 @@ namespace HoL {
 							this.button[btn].rect.Y = new_rect.Y;
 							loot_y = this.button[btn].rect.Y;
 						}
-						temp_i = 16;
-						btn = this.add_button(102, -1, ref new_rect, false, temp_i, "Take All", 1, this.fight_win);
+						btn = this.add_button(102, -1, ref new_rect, false, 16, "Take All", 1, this.fight_win);
 						// Adding buttons may change the window's selection, so it is saved here
 						// and restored after the loot buttons are placed.
 						int selected = this.window[this.fight_win].selected_button;
@@ -508,8 +506,8 @@ namespace HoL {
 				for (i = 0; i < 4; i++) {
 					this.pc[i].battle.action_ready = 0;
 					if (this.pc[i].active == 1) {
-						if ((double)this.pc[i].stat[8] > 0.0) {
-							this.pc[i].battle.target.X = (float)(-100 - i * 50);
+						if (this.pc[i].stat[8] > 0f) {
+							this.pc[i].battle.target.X = -100 - i * 50;
 							this.pc[i].battle.target.Y = this.pc[i].battle.anchor.Y;
 							this.pc[i].face = 1;
 						}

@@ -42,7 +42,7 @@ namespace HoL
             // sx is the on-screen tile size. sy and sx2 are the half-counts of tiles across and
             // down, plus a 2-tile margin so partly visible edge tiles still get drawn. Note the
             // names are crossed: sy is horizontal and sx2 is vertical.
-            sx = FISH_TS * camera.zoom; s = (int)sx; sy = GAME_W / (float)sx / 2 + 2; sx2 = GAME_H / (float)sx / 2 + 2;
+            sx = FISH_TS * camera.zoom; s = (int)sx; sy = GAME_W / sx / 2 + 2; sx2 = GAME_H / sx / 2 + 2;
             // fsx and fsy are the screen position of the tile at the camera centre. Every
             // world-to-screen conversion below uses fsx - (camera - world) * zoom.
             fsx = GAME_W / 2 - (sx / 2); fsy = GAME_H / 2 - (sx / 2);
@@ -357,7 +357,7 @@ namespace HoL
                                     x3 = 72;
                                     cam_y = fsy - (camera.loc.Y - (online_pc[loop].y + this.tile[tile].rect.Height / 4)) * camera.zoom;
                                     draw_tile(223, cam_x, cam_y, sx, sx, 0.5F, 0, 0, 1);
-                                    cam_y = fsy - (camera.loc.Y - ((float)online_pc[loop].y - x3)) * camera.zoom;
+                                    cam_y = fsy - (camera.loc.Y - (online_pc[loop].y - x3)) * camera.zoom;
                                     y3 = 0;
                                     tile = 4280;
                                 }
@@ -373,7 +373,7 @@ namespace HoL
                                     }
                                 }
                                 cam_x = fsx - (camera.loc.X - online_pc[loop].x) * camera.zoom;
-                                cam_y = fsy - (camera.loc.Y - ((float)online_pc[loop].y - x3)) * camera.zoom;
+                                cam_y = fsy - (camera.loc.Y - (online_pc[loop].y - x3)) * camera.zoom;
                                 if (online_pc[loop].vehicle == 0)
                                 {
                                     draw_tile(3783, cam_x, cam_y, this.tile[tile].rect.Width * sc_scale, this.tile[tile].rect.Height * sc_scale, effectAlpha, 0, 0, 1);
@@ -391,8 +391,8 @@ namespace HoL
                                 // The label box is centred on the player. It is 12 sprite-widths
                                 // wide and starts 6 widths left of the player's centre. Title,
                                 // guild and name stack upward, 14 px apart.
-                                cam_x = fsx - (camera.loc.X - ((float)online_pc[loop].x + 16 - this.tile[tile].rect.Width * 6)) * camera.zoom;
-                                cam_y = fsy - (camera.loc.Y - ((float)online_pc[loop].y - 96 - x3)) * camera.zoom;
+                                cam_x = fsx - (camera.loc.X - (online_pc[loop].x + 16 - this.tile[tile].rect.Width * 6)) * camera.zoom;
+                                cam_y = fsy - (camera.loc.Y - (online_pc[loop].y - 96 - x3)) * camera.zoom;
                                 text_w = this.tile[tile].rect.Width * 12 * sc_scale;
                                 text_h = 100 * sc_scale;
                                 rect = new Microsoft.Xna.Framework.Rectangle((int)cam_x, (int)cam_y, (int)text_w, (int)text_h);
@@ -407,7 +407,7 @@ namespace HoL
                                 if (online_pc[loop].guild.Length > 1)
                                 {
                                     name_str = "{ " + online_pc[loop].guild + " }";
-                                    cam_y = fsy - (camera.loc.Y - ((float)online_pc[loop].y - 96 - y - x3)) * camera.zoom;
+                                    cam_y = fsy - (camera.loc.Y - (online_pc[loop].y - 96 - y - x3)) * camera.zoom;
                                     draw_text(name_str, rect, 1, 2, effectAlpha, 0, 0, 1, true);
                                     rect.Y -= 14;
                                 }
