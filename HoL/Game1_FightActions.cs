@@ -141,14 +141,14 @@ namespace HoL
                         if ((fight_thread[ct].target < 4 && guard < 4) || (fight_thread[ct].target >= 7 && fight_thread[ct].target < 27 && guard >= 7 && guard < 27 && fight.ambush < 3))
                         {
                             // Guard chance in percent depends on class: 22 for classes 2 and 3,
-                            // BTN_ACTIVE_TEXT_INPUT for class 1, and none for the rest.
+                            // 11 for class 1, and none for the rest.
                             if (pc[guard].cls == 2 || pc[guard].cls == 3)
                             {
                                 i = 22;
                             }
                             else if (pc[guard].cls == 1)
                             {
-                                i = BTN_ACTIVE_TEXT_INPUT;
+                                i = 11;
                             }
                             else
                             {
@@ -191,7 +191,7 @@ namespace HoL
 
                 // Queues the approach step, which uses the tile coordinates computed above, before
                 // any swing is added.
-                ft_use.wait_time = WEIGHT_MED_HVY;
+                ft_use.wait_time = 0.5f;
                 next_thread = insert_fight_thread(next_thread);
                 n = 0;
                 userDie = 0;
@@ -223,13 +223,13 @@ namespace HoL
                         use_damage *= 0.5f + (gval_str_mod(ref pc[ps].equip[z], ps) + gval_agl_mod(ref pc[ps].equip[z], ps)) / 2;
 
                         // dmg_item is the number of swings for this hand. Light party weapons
-                        // (weight share up to SHAKE_DUR) swing twice, and the damage is split
+                        // (weight share up to 0.33) swing twice, and the damage is split
                         // between the two swings. Everything else swings once.
                         if (ps >= 4)
                         {//mob attack
                             dmg_item = 1f;
                         }
-                        else if (get_weight_pct(ref pc[ps].equip[z]) <= SHAKE_DUR)//fast hands!
+                        else if (get_weight_pct(ref pc[ps].equip[z]) <= 0.33f)//fast hands!
                         {
                             dmg_item = 2f;
                         }
@@ -304,7 +304,7 @@ namespace HoL
                             if (hit_pow > 0)
                             {
                                 // Small hits get a fixed jitter of 25% for -1 and a chance for +1
-                                // when the roll reaches BTN_REST_NOW. Larger hits get a
+                                // when the roll reaches 76. Larger hits get a
                                 // proportional spread, which is skipped in admin mode.
                                 if (hit_pow < 10)
                                 {
@@ -313,14 +313,14 @@ namespace HoL
                                     {
                                         hit_pow -= 1;
                                     }
-                                    if (proceed >= BTN_REST_NOW)
+                                    if (proceed >= 76)
                                     {
                                         hit_pow += 1;
                                     }
                                 }
                                 else if (admin == 0)
                                 {
-                                    hit_pow = get_spread_result(hit_pow, TRANSITION_TIME_WINDOW);
+                                    hit_pow = get_spread_result(hit_pow, 0.25f);
                                 }
 
                                 if (hit_pow < 1)
@@ -854,7 +854,7 @@ namespace HoL
                         //spell initiation
                         clear_fight_thread();
                         ft_use.will_trigger_disp_when_started = next_disp_pair;
-                        ft_use.wait_time = WEIGHT_MED_HVY;
+                        ft_use.wait_time = 0.5f;
                         ft_use.sound = 12;//BOOM!
                         next_thread = insert_fight_thread(next_thread);
 
@@ -906,7 +906,7 @@ namespace HoL
                             disp[z].loc.show_rot = 1;
                             disp[z].loc.spin_ps = 300f;
                             disp[z].loc.speed_pps = 0;
-                            disp[z].loc.acc.y = -5 - random.Next() % BTN_FIGHT_OK;
+                            disp[z].loc.acc.y = -5 - random.Next() % 97;
                             disp[z].waiting_for_thread_to_start = next_disp_pair;
                             disp[z].loc.fade_in = true;
                             disp[z].loc.hold = hold;

@@ -435,7 +435,7 @@ namespace HoL {
 						int loot_y = (int)(this.GAME_H - 10f - Game1.FISH_TS - this.tile[11].rect.Height / 2);
 						Rectangle new_rect = new Rectangle((int)(this.GAME_W - this.tile[11].rect.Width - 10f - this.tile[11].rect.Width), loot_y, 0, 0);
 						int ok_x = new_rect.X;
-						int btn = this.find_button(97, 0, 0, 0);
+						int btn = this.find_button(BTN_FIGHT_OK, 0, 0, 0);
 						if (btn >= 0) {
 							this.button[btn].text = "Done";
 							this.button[btn].tile[0] = 11;
@@ -485,7 +485,7 @@ namespace HoL {
 
 		private void fight_action_loop_process(int ct, float timeDelta) {
 			if (this.fight_thread[ct].wait_press == 1) {
-				int ok_btn = this.find_button(97, 0, 0, 0);
+				int ok_btn = this.find_button(BTN_FIGHT_OK, 0, 0, 0);
 				if (ok_btn >= 0) {
 					this.button[ok_btn].disabled = false;
 				}
@@ -556,7 +556,7 @@ namespace HoL {
 				this.clear_fight_thread();
 				this.ft_use.will_trigger_disp_when_started = this.next_disp_pair;
 				this.ft_use.target = (this.ft_use.source = ps);
-				this.ft_use.wait_time = Game1.DW_2;
+				this.ft_use.wait_time = 0.25f;
 				if (ps < 4) {
 					this.ft_use.target_x = this.pc[0].battle.anchor.X + 48f;
 					this.ft_use.sound = 14;

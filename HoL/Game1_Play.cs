@@ -130,10 +130,10 @@ namespace HoL
                             a = at = 0;
                             if (base_tile[grid[x2 - 1, y2 - 1].base_tile[1]].layout != 4) { a = 1; }
                             if (base_tile[grid[x2 - 1, y2 + 1].base_tile[1]].layout != 4) { at = 1; }
-                            if (a == 1 && at == 1) { extra_tile = BTN_TOGGLE_OPTIONAL_SHOW; }
-                            else if (a == 1) { extra_tile = BTN_FIGHT_CAST; }
-                            else if (at == 1) { extra_tile = BTN_FIGHT_LOG; }
-                            else { extra_tile = BTN_FIGHT_MEMBER_RESET; }
+                            if (a == 1 && at == 1) { extra_tile = 96; }
+                            else if (a == 1) { extra_tile = 93; }
+                            else if (at == 1) { extra_tile = 94; }
+                            else { extra_tile = 95; }
                             draw_tile(extra_tile, cam_x, cam_y, tile_sz, tile_sz, tile_alpha, 0, bx, 1);
                         }
                         if (c_lay == 0 && zone[party.zone].bg_slow == false)
@@ -383,8 +383,8 @@ namespace HoL
                                 {
                                     // Status 1 and 2 show a marker 20 px above the sprite. Any
                                     // other value shows none.
-                                    if (online_pc[loop].status == 1) { extra_tile = BTN_MANAGE_PC; }
-                                    else if (online_pc[loop].status == 2) { extra_tile = BTN_PC_DELETE; }
+                                    if (online_pc[loop].status == 1) { extra_tile = 103; }
+                                    else if (online_pc[loop].status == 2) { extra_tile = 104; }
                                     else extra_tile = 0;
                                     if (extra_tile > 0) { draw_tile(extra_tile, cam_x, cam_y - 20 - this.tile[extra_tile].rect.Height, this.tile[extra_tile].rect.Width, this.tile[extra_tile].rect.Height, effectAlpha, 0, 0, 1); }
                                 }

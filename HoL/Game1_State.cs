@@ -140,10 +140,9 @@ namespace HoL
     public partial class Game1
     {
         public const int MAX_EFFECT = 50, MAX_THREAD = 300, TILE_SIZE = 64;
-        public const float FISH_TS = 32f, DW_2 = 0.25f, SHAKE_DUR = 0.33f, WEIGHT_MED_HVY = 0.5f, TRANSITION_TIME_WINDOW = 0.25f;
-        // button ids; some double as tile numbers and chances in the fight and map code
-        public const int BTN_ACTIVE_TEXT_INPUT = 11, BTN_REST_NOW = 76, BTN_FIGHT_CAST = 93, BTN_FIGHT_LOG = 94,
-            BTN_FIGHT_MEMBER_RESET = 95, BTN_TOGGLE_OPTIONAL_SHOW = 96, BTN_FIGHT_OK = 97, BTN_MANAGE_PC = 103, BTN_PC_DELETE = 104;
+        public const float FISH_TS = 32f, SHAKE_DUR = 0.33f;
+        // button ids
+        public const int BTN_FIGHT_CAST = 93, BTN_FIGHT_OK = 97;
         public const int PARTICLE_GREEN = 40, PARTICLE_RED = 41;
         // text colour indices for bounced numbers (see text_color)
         public int NUMBER_RED = 3, NUMBER_GREEN = 6, NUMBER_BLUE = 7, NUMBER_PURPLE = 8;
