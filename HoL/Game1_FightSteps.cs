@@ -110,10 +110,8 @@ namespace HoL {
 							} else if (this.effect[c_effect].elem == 6) {
 								burst = this.spell(this.effect[c_effect].elem, this.effect[c_effect].level, 14, 0);
 							}
-							// Same slot redirection as above, but keyed on the thread's target,
-							// which now holds the redirected burst target rather than the original
-							// one.
-							if (this.ft_use.target < 7) {
+							// Same slot redirection as above, keyed on the original target.
+							if (this.fight_thread[ct].target < 7) {
 								if (this.effect[burst].target == 4) {
 									burst_target = 4;
 								} else if (this.effect[burst].target == 2) {

@@ -80,6 +80,23 @@ namespace PridaTix.Tests
         }
 
         [Fact]
+        public void A_burst_that_lands_on_the_casters_side_still_aims_its_follow_up_from_the_first_target()
+        {
+            using Game1 g = start();
+            call(g, "start_fight", 2);
+            g.admin = 1; // every cast bursts
+            g.effect[4].target = 2; // the burst goes to the other side of the target, the party
+            g.effect[6] = new effect_info { elem = 1, level = 1, type = 16, target = 4, dmg = 1, bad = true }; // follow-up on the target's side
+            g.ft_use.source = 1;
+            g.next_thread = 0;
+            call(g, "cast_battle", 2, 2f, 5, 8, 0f, 0f, 0); // Fire Bolt on Goblin B
+            call(g, "fight_action_loop_cast", 0, 0.1f);
+            Assert.Contains(g.fight_thread, t => t.active && t.cast_effect == 4 && t.target == 0);
+            Assert.Contains(g.fight_thread, t => t.active && t.cast_effect == 6 && t.target == 8);
+            Assert.DoesNotContain(g.fight_thread, t => t.active && t.cast_effect == 6 && t.target < 7);
+        }
+
+        [Fact]
         public void A_fallen_party_loses_the_fight_and_ok_leads_back_to_the_map_with_the_mob_still_there()
         {
             using Game1 g = start();
